@@ -1,0 +1,402 @@
+// Stand-in for the Office ribbon runtime's controls (see RibbonRuntime.cs). Each is a WinForms control that
+// raises the ribbon's events on the user's action only, as Office does; code that sets a property raises none.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Microsoft.Office.Core;
+
+namespace Microsoft.Office.Tools.Ribbon
+{
+    public class RibbonTabStrip : FlowLayoutPanel, RibbonTab
+    {
+        public RibbonTabStrip()
+        {
+            Groups = new RibbonList<RibbonGroup>((i, g) => { Controls.Add(g); Controls.SetChildIndex(g, i); }, i => Controls.RemoveAt(i));
+            AutoSize = true;
+            WrapContents = false;
+        }
+
+        public IList<RibbonGroup> Groups { get; }
+
+        public string KeyTip { get; set; }
+
+        public string Label { get; set; }
+
+        public RibbonControlId ControlId { get; } = new RibbonControlId();
+
+        public RibbonPosition Position { get; set; }
+    }
+
+    /// <summary>A labelled box of controls, with a dialog-launcher button when it has a DialogLauncher.</summary>
+    public class RibbonGroup : GroupBox, RibbonComponent
+    {
+        private readonly FlowLayoutPanel _panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, Dock = DockStyle.Fill };
+        private readonly Button _launcher = new Button { Text = "↘", Size = new Size(20, 18), Dock = DockStyle.Bottom, Visible = false };
+        private RibbonDialogLauncher _dialogLauncher;
+
+        public RibbonGroup()
+        {
+            Items = new RibbonList<RibbonControl>((i, c) => { _panel.Controls.Add((Control)c); _panel.Controls.SetChildIndex((Control)c, i); }, i => _panel.Controls.RemoveAt(i));
+            Height = 112;
+            Controls.Add(_panel);
+            Controls.Add(_launcher);
+            _launcher.Click += (s, e) => DialogLauncherClick?.Invoke(this, new RibbonControlEventArgs());
+        }
+
+        public IList<RibbonControl> Items { get; }
+
+        public string Label { get => Text; set => Text = value; }
+
+        public RibbonDialogLauncher DialogLauncher
+        {
+            get => _dialogLauncher;
+            set
+            {
+                _dialogLauncher = value;
+                _launcher.Visible = value != null;
+            }
+        }
+
+        public event RibbonControlEventHandler DialogLauncherClick;
+
+        public RibbonControlId ControlId { get; } = new RibbonControlId();
+
+        public RibbonPosition Position { get; set; }
+
+        /// <summary>The box is as wide as the columns its controls fill.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            int right = 0;
+            foreach (Control control in _panel.Controls)
+            {
+                right = Math.Max(right, control.Right + control.Margin.Right);
+            }
+
+            if (right > 0 && Width != right + 8)
+            {
+                Width = right + 8;
+            }
+        }
+    }
+
+    public class RibbonButton : Button, RibbonControl
+    {
+        public RibbonButton()
+        {
+            AutoSize = true;
+        }
+
+        public new event RibbonControlEventHandler Click;
+
+        public string Label { get => Text; set => Text = value; }
+
+        public string KeyTip { get; set; }
+
+        public string OfficeImageId { get; set; }
+
+        public bool ShowImage { get; set; }
+
+        public bool ShowLabel { get; set; } = true;
+
+        public RibbonControlId ControlId { get; } = new RibbonControlId();
+
+        public RibbonPosition Position { get; set; }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            Click?.Invoke(this, new RibbonControlEventArgs());
+        }
+    }
+
+    public class RibbonCheckBox : CheckBox, RibbonControl
+    {
+        public RibbonCheckBox()
+        {
+            AutoSize = true;
+        }
+
+        public new event RibbonControlEventHandler Click;
+
+        public string Label { get => Text; set => Text = value; }
+
+        public RibbonControlId ControlId { get; } = new RibbonControlId();
+
+        public RibbonPosition Position { get; set; }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            Click?.Invoke(this, new RibbonControlEventArgs());
+        }
+    }
+
+    /// <summary>A check box drawn as a button that stays down while checked.</summary>
+    public class RibbonToggle : RibbonCheckBox, RibbonToggleButton
+    {
+        public RibbonToggle()
+        {
+            Appearance = Appearance.Button;
+        }
+
+        public RibbonControlSize ControlSize { get; set; }
+
+        public bool ShowImage { get; set; }
+    }
+
+    public class RibbonLabelText : Label, RibbonLabel
+    {
+        public RibbonLabelText()
+        {
+            AutoSize = true;
+        }
+
+        public string Label { get => Text; set => Text = value; }
+
+        public RibbonControlId ControlId { get; } = new RibbonControlId();
+
+        public RibbonPosition Position { get; set; }
+    }
+
+    public class RibbonDropDownItem : Component
+    {
+        public string Label { get; set; }
+
+        public object Tag { get; set; }
+
+        public Image Image { get; set; }
+
+        public override string ToString() => Label;
+    }
+
+    public class RibbonDialogLauncher : Component
+    {
+    }
+
+    /// <summary>Lays controls out in a row; only a field type here.</summary>
+    public class RibbonBox : FlowLayoutPanel, RibbonControl
+    {
+        public RibbonControlId ControlId { get; } = new RibbonControlId();
+
+        public RibbonPosition Position { get; set; }
+    }
+
+    /// <summary>An editable combo box: TextChanged when the user commits a text with Enter or by leaving, or picks an item.</summary>
+    public class RibbonComboBox : ComboBox, RibbonControl
+    {
+        private string _committed = "";
+
+        public RibbonComboBox()
+        {
+            Items = new RibbonList<RibbonDropDownItem>((i, item) => base.Items.Insert(i, item), i => base.Items.RemoveAt(i));
+            Width = 110;
+        }
+
+        public new IList<RibbonDropDownItem> Items { get; }
+
+        public string Label { get; set; }
+
+        public bool ShowLabel { get; set; } = true;
+
+        public RibbonControlId ControlId { get; } = new RibbonControlId();
+
+        public RibbonPosition Position { get; set; }
+
+        public override string Text
+        {
+            get => base.Text;
+            set
+            {
+                base.Text = value;
+                _committed = base.Text;
+            }
+        }
+
+        public new event RibbonControlEventHandler TextChanged;
+
+        private void Commit()
+        {
+            _committed = base.Text;
+            TextChanged?.Invoke(this, new RibbonControlEventArgs());
+        }
+
+        protected override void OnSelectionChangeCommitted(EventArgs e)
+        {
+            base.OnSelectionChangeCommitted(e);
+            if (SelectedIndex >= 0)
+            {
+                base.Text = Items[SelectedIndex].Label;
+            }
+
+            Commit();
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.Enter)
+            {
+                Commit();
+            }
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            if (base.Text != _committed)
+            {
+                Commit();
+            }
+        }
+    }
+
+    /// <summary>A drop-down list: SelectionChanged when the user picks an item.</summary>
+    public class RibbonDropDown : ComboBox, RibbonControl
+    {
+        public RibbonDropDown()
+        {
+            Items = new RibbonList<RibbonDropDownItem>((i, item) => base.Items.Insert(i, item), i => base.Items.RemoveAt(i));
+            DropDownStyle = ComboBoxStyle.DropDownList;
+            Width = 150;
+        }
+
+        public new IList<RibbonDropDownItem> Items { get; }
+
+        public new RibbonDropDownItem SelectedItem => SelectedIndex < 0 ? null : Items[SelectedIndex];
+
+        public int SelectedItemIndex { get => SelectedIndex; set => SelectedIndex = value; }
+
+        public string Label { get; set; }
+
+        public RibbonControlId ControlId { get; } = new RibbonControlId();
+
+        public RibbonPosition Position { get; set; }
+
+        public event RibbonControlEventHandler SelectionChanged;
+
+        protected override void OnSelectionChangeCommitted(EventArgs e)
+        {
+            base.OnSelectionChangeCommitted(e);
+            SelectionChanged?.Invoke(this, new RibbonControlEventArgs());
+        }
+    }
+
+    /// <summary>A text box: TextChanged when the user commits a text with Enter or by leaving.</summary>
+    public class RibbonEditBox : TextBox, RibbonControl
+    {
+        private string _committed = "";
+
+        public RibbonEditBox()
+        {
+            Width = 110;
+        }
+
+        public string Label { get; set; }
+
+        public Image Image { get; set; }
+
+        public bool ShowImage { get; set; }
+
+        public bool ShowLabel { get; set; } = true;
+
+        public RibbonControlId ControlId { get; } = new RibbonControlId();
+
+        public RibbonPosition Position { get; set; }
+
+        public override string Text
+        {
+            get => base.Text;
+            set
+            {
+                base.Text = value;
+                _committed = base.Text;
+            }
+        }
+
+        public new event RibbonControlEventHandler TextChanged;
+
+        private void Commit()
+        {
+            _committed = base.Text;
+            TextChanged?.Invoke(this, new RibbonControlEventArgs());
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.Enter)
+            {
+                Commit();
+            }
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            if (base.Text != _committed)
+            {
+                Commit();
+            }
+        }
+    }
+
+    /// <summary>A button that opens its items as a menu; Click when the user picks one.</summary>
+    public class RibbonGallery : Button, RibbonControl
+    {
+        private int _selectedIndex = -1;
+
+        public RibbonGallery()
+        {
+            Items = new RibbonList<RibbonDropDownItem>((i, item) => { }, i => { });
+            AutoSize = true;
+            TextImageRelation = TextImageRelation.ImageBeforeText;
+        }
+
+        public IList<RibbonDropDownItem> Items { get; }
+
+        public int ColumnCount { get; set; }
+
+        public string Label { get => Text; set => Text = value; }
+
+        public bool ShowImage { get; set; }
+
+        public bool ShowItemLabel { get; set; }
+
+        public RibbonControlId ControlId { get; } = new RibbonControlId();
+
+        public RibbonPosition Position { get; set; }
+
+        public int SelectedItemIndex { get => _selectedIndex; set => _selectedIndex = value; }
+
+        public RibbonDropDownItem SelectedItem
+        {
+            get => _selectedIndex < 0 ? null : Items[_selectedIndex];
+            set => _selectedIndex = Items.IndexOf(value);
+        }
+
+        public new event RibbonControlEventHandler Click;
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            var menu = new ContextMenuStrip();
+            for (int i = 0; i < Items.Count; i++)
+            {
+                int index = i;
+                menu.Items.Add(Items[i].Label, Items[i].Image, (s, a) => PerformPick(index));
+            }
+
+            menu.Show(this, new Point(0, Height));
+        }
+
+        /// <summary>What the user's pick of an item does: select it, then raise Click.</summary>
+        public void PerformPick(int index)
+        {
+            _selectedIndex = index;
+            Click?.Invoke(this, new RibbonControlEventArgs());
+        }
+    }
+}
