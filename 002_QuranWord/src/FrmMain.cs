@@ -13,6 +13,7 @@ namespace QuranWord
     {
         public static bool IsOpen { get; set; }
         List<Surah> SURAH_LIST = null;
+        QuranRibbon _quranRibbon;
         int _selectedSurahIndex = -1;
         bool IsForSearch = false;
         string _isCurrentLanguageRTL = "";

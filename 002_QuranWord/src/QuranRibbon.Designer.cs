@@ -7,12 +7,6 @@ namespace QuranWord
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        public QuranRibbon()
-            : base(Globals.Factory.GetRibbonFactory())
-        {
-            InitializeComponent();
-        }
-
         /// <summary> 
         /// Clean up any resources being used.
         /// </summary>
@@ -588,12 +582,12 @@ namespace QuranWord
             // ribbonDropDownItem21
             // 
             this.ribbonDropDownItem21.Label = "Single";
-            this.ribbonDropDownItem21.Tag = "single";
+            this.ribbonDropDownItem21.Tag = "Single";
             // 
             // ribbonDropDownItem22
             // 
             this.ribbonDropDownItem22.Label = "Double";
-            this.ribbonDropDownItem22.Tag = "double";
+            this.ribbonDropDownItem22.Tag = "Double";
             // 
             // dropDownTranslateLineSpacing
             // 
@@ -606,12 +600,12 @@ namespace QuranWord
             // ribbonDropDownItem23
             // 
             this.ribbonDropDownItem23.Label = "Single";
-            this.ribbonDropDownItem23.Tag = "single";
+            this.ribbonDropDownItem23.Tag = "Single";
             // 
             // ribbonDropDownItem24
             // 
             this.ribbonDropDownItem24.Label = "Double";
-            this.ribbonDropDownItem24.Tag = "double";
+            this.ribbonDropDownItem24.Tag = "Double";
             // 
             // galleryAlignmentAyah
             // 

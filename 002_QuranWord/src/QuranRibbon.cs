@@ -22,12 +22,6 @@ namespace QuranWord
         #region Events ...
 
         /// <summary>
-        /// Loaded once and shared by every ribbon instance. It is also handed to the forms, which
-        /// work on the same list.
-        /// </summary>
-        static List<Surah> surahsList = null;
-
-        /// <summary>
         /// Names of the installed font families, filled at load and passed to the font dialogs.
         /// </summary>
         System.Data.DataTable FONT_Table;

@@ -123,6 +123,8 @@ namespace Microsoft.Office.Tools.Ribbon
 
         public string Label { get => Text; set => Text = value; }
 
+        public string KeyTip { get; set; }
+
         public RibbonControlId ControlId { get; } = new RibbonControlId();
 
         public RibbonPosition Position { get; set; }
@@ -156,6 +158,8 @@ namespace Microsoft.Office.Tools.Ribbon
 
         public string Label { get => Text; set => Text = value; }
 
+        public string KeyTip { get; set; }
+
         public RibbonControlId ControlId { get; } = new RibbonControlId();
 
         public RibbonPosition Position { get; set; }
@@ -179,6 +183,8 @@ namespace Microsoft.Office.Tools.Ribbon
     /// <summary>Lays controls out in a row; only a field type here.</summary>
     public class RibbonBox : FlowLayoutPanel, RibbonControl
     {
+        public string KeyTip { get; set; }
+
         public RibbonControlId ControlId { get; } = new RibbonControlId();
 
         public RibbonPosition Position { get; set; }
@@ -200,6 +206,8 @@ namespace Microsoft.Office.Tools.Ribbon
         public string Label { get; set; }
 
         public bool ShowLabel { get; set; } = true;
+
+        public string KeyTip { get; set; }
 
         public RibbonControlId ControlId { get; } = new RibbonControlId();
 
@@ -271,6 +279,8 @@ namespace Microsoft.Office.Tools.Ribbon
 
         public string Label { get; set; }
 
+        public string KeyTip { get; set; }
+
         public RibbonControlId ControlId { get; } = new RibbonControlId();
 
         public RibbonPosition Position { get; set; }
@@ -301,6 +311,8 @@ namespace Microsoft.Office.Tools.Ribbon
         public bool ShowImage { get; set; }
 
         public bool ShowLabel { get; set; } = true;
+
+        public string KeyTip { get; set; }
 
         public RibbonControlId ControlId { get; } = new RibbonControlId();
 
@@ -364,6 +376,8 @@ namespace Microsoft.Office.Tools.Ribbon
         public bool ShowImage { get; set; }
 
         public bool ShowItemLabel { get; set; }
+
+        public string KeyTip { get; set; }
 
         public RibbonControlId ControlId { get; } = new RibbonControlId();
 

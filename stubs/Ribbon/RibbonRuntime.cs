@@ -62,6 +62,8 @@ namespace Microsoft.Office.Tools.Ribbon
         bool Enabled { get; set; }
 
         bool Visible { get; set; }
+
+        string KeyTip { get; set; }
     }
 
     /// <summary>A list that hands each change on to its owner, so that the WinForms side follows it.</summary>
