@@ -13,7 +13,7 @@ namespace Microsoft.Office.Tools.Ribbon
     {
         public RibbonTabStrip()
         {
-            Groups = new RibbonList<RibbonGroup>((i, g) => { Controls.Add(g); Controls.SetChildIndex(g, i); }, i => Controls.RemoveAt(i));
+            Groups = new RibbonList<RibbonGroup>((i, g) => { Controls.Add(g); Controls.SetChildIndex(g, i); }, (i, g) => Controls.Remove(g));
             AutoSize = true;
             WrapContents = false;
         }
@@ -22,25 +22,24 @@ namespace Microsoft.Office.Tools.Ribbon
 
         public string KeyTip { get; set; }
 
-        public string Label { get; set; }
+        public string Label { get => Text; set => Text = value; }
 
         public RibbonControlId ControlId { get; } = new RibbonControlId();
 
         public RibbonPosition Position { get; set; }
     }
 
-    /// <summary>A labelled box of controls, with a dialog-launcher button when it has a DialogLauncher.</summary>
+    /// <summary>A labelled box of controls, three to a column, with a dialog-launcher button when it has a DialogLauncher.</summary>
     public class RibbonGroup : GroupBox, RibbonComponent
     {
-        private readonly FlowLayoutPanel _panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, Dock = DockStyle.Fill };
-        private readonly Button _launcher = new Button { Text = "↘", Size = new Size(20, 18), Dock = DockStyle.Bottom, Visible = false };
+        private readonly Button _launcher = new Button { Text = "↘", Size = new Size(20, 18), Visible = false };
+        private readonly Dictionary<Control, Label> _captions = new Dictionary<Control, Label>();
         private RibbonDialogLauncher _dialogLauncher;
 
         public RibbonGroup()
         {
-            Items = new RibbonList<RibbonControl>((i, c) => { _panel.Controls.Add((Control)c); _panel.Controls.SetChildIndex((Control)c, i); }, i => _panel.Controls.RemoveAt(i));
+            Items = new RibbonList<RibbonControl>(Added, Removed);
             Height = 112;
-            Controls.Add(_panel);
             Controls.Add(_launcher);
             _launcher.Click += (s, e) => DialogLauncherClick?.Invoke(this, new RibbonControlEventArgs());
         }
@@ -65,21 +64,65 @@ namespace Microsoft.Office.Tools.Ribbon
 
         public RibbonPosition Position { get; set; }
 
-        /// <summary>The box is as wide as the columns its controls fill.</summary>
+        private void Added(int index, RibbonControl item)
+        {
+            Controls.Add((Control)item);
+            if (item is ICaptioned)
+            {
+                _captions[(Control)item] = new Label { AutoSize = true };
+                Controls.Add(_captions[(Control)item]);
+            }
+        }
+
+        private void Removed(int index, RibbonControl item)
+        {
+            Controls.Remove((Control)item);
+            if (_captions.TryGetValue((Control)item, out Label caption))
+            {
+                Controls.Remove(caption);
+                _captions.Remove((Control)item);
+            }
+        }
+
+        /// <summary>Columns of three controls, an input after its label; the box is as wide as its columns.</summary>
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            int right = 0;
-            foreach (Control control in _panel.Controls)
+            int x = 6, row = 0, columnWidth = 0;
+            foreach (RibbonControl item in Items)
             {
-                right = Math.Max(right, control.Right + control.Margin.Right);
+                var control = (Control)item;
+                int y = 18 + row * 30, left = x;
+                if (_captions.TryGetValue(control, out Label caption))
+                {
+                    caption.Text = ((ICaptioned)item).Caption;
+                    caption.Location = new Point(x, y + 4);
+                    left += caption.Text == "" ? 0 : caption.PreferredWidth + 2;
+                }
+
+                control.Location = new Point(left, y);
+                columnWidth = Math.Max(columnWidth, left - x + (control.AutoSize ? control.PreferredSize.Width : control.Width));
+                if (++row == 3)
+                {
+                    x += columnWidth + 6;
+                    row = 0;
+                    columnWidth = 0;
+                }
             }
 
-            if (right > 0 && Width != right + 8)
+            int width = Math.Max(x + columnWidth + 10, TextRenderer.MeasureText(Text, Font).Width + 20);
+            _launcher.Location = new Point(width - 24, Height - 22);
+            if (Width != width)
             {
-                Width = right + 8;
+                Width = width;
             }
         }
+    }
+
+    /// <summary>An input control whose label the group shows beside it.</summary>
+    internal interface ICaptioned
+    {
+        string Caption { get; }
     }
 
     public class RibbonButton : Button, RibbonControl
@@ -173,7 +216,7 @@ namespace Microsoft.Office.Tools.Ribbon
 
         public Image Image { get; set; }
 
-        public override string ToString() => Label;
+        public override string ToString() => Label ?? "";
     }
 
     public class RibbonDialogLauncher : Component
@@ -191,13 +234,13 @@ namespace Microsoft.Office.Tools.Ribbon
     }
 
     /// <summary>An editable combo box: TextChanged when the user commits a text with Enter or by leaving, or picks an item.</summary>
-    public class RibbonComboBox : ComboBox, RibbonControl
+    public class RibbonComboBox : ComboBox, RibbonControl, ICaptioned
     {
         private string _committed = "";
 
         public RibbonComboBox()
         {
-            Items = new RibbonList<RibbonDropDownItem>((i, item) => base.Items.Insert(i, item), i => base.Items.RemoveAt(i));
+            Items = new RibbonList<RibbonDropDownItem>((i, item) => base.Items.Insert(i, item), (i, item) => base.Items.RemoveAt(i));
             Width = 110;
         }
 
@@ -206,6 +249,8 @@ namespace Microsoft.Office.Tools.Ribbon
         public string Label { get; set; }
 
         public bool ShowLabel { get; set; } = true;
+
+        string ICaptioned.Caption => ShowLabel ? Label : "";
 
         public string KeyTip { get; set; }
 
@@ -262,11 +307,11 @@ namespace Microsoft.Office.Tools.Ribbon
     }
 
     /// <summary>A drop-down list: SelectionChanged when the user picks an item.</summary>
-    public class RibbonDropDown : ComboBox, RibbonControl
+    public class RibbonDropDown : ComboBox, RibbonControl, ICaptioned
     {
         public RibbonDropDown()
         {
-            Items = new RibbonList<RibbonDropDownItem>((i, item) => base.Items.Insert(i, item), i => base.Items.RemoveAt(i));
+            Items = new RibbonList<RibbonDropDownItem>((i, item) => base.Items.Insert(i, item), (i, item) => base.Items.RemoveAt(i));
             DropDownStyle = ComboBoxStyle.DropDownList;
             Width = 150;
         }
@@ -278,6 +323,8 @@ namespace Microsoft.Office.Tools.Ribbon
         public int SelectedItemIndex { get => SelectedIndex; set => SelectedIndex = value; }
 
         public string Label { get; set; }
+
+        string ICaptioned.Caption => Label;
 
         public string KeyTip { get; set; }
 
@@ -295,7 +342,7 @@ namespace Microsoft.Office.Tools.Ribbon
     }
 
     /// <summary>A text box: TextChanged when the user commits a text with Enter or by leaving.</summary>
-    public class RibbonEditBox : TextBox, RibbonControl
+    public class RibbonEditBox : TextBox, RibbonControl, ICaptioned
     {
         private string _committed = "";
 
@@ -311,6 +358,8 @@ namespace Microsoft.Office.Tools.Ribbon
         public bool ShowImage { get; set; }
 
         public bool ShowLabel { get; set; } = true;
+
+        string ICaptioned.Caption => ShowLabel ? Label : "";
 
         public string KeyTip { get; set; }
 
@@ -362,7 +411,7 @@ namespace Microsoft.Office.Tools.Ribbon
 
         public RibbonGallery()
         {
-            Items = new RibbonList<RibbonDropDownItem>((i, item) => { }, i => { });
+            Items = new RibbonList<RibbonDropDownItem>((i, item) => { }, (i, item) => { });
             AutoSize = true;
             TextImageRelation = TextImageRelation.ImageBeforeText;
         }

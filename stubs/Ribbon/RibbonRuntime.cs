@@ -70,9 +70,9 @@ namespace Microsoft.Office.Tools.Ribbon
     public class RibbonList<T> : Collection<T>
     {
         private readonly Action<int, T> _inserted;
-        private readonly Action<int> _removed;
+        private readonly Action<int, T> _removed;
 
-        public RibbonList(Action<int, T> inserted, Action<int> removed)
+        public RibbonList(Action<int, T> inserted, Action<int, T> removed)
         {
             _inserted = inserted;
             _removed = removed;
@@ -86,8 +86,9 @@ namespace Microsoft.Office.Tools.Ribbon
 
         protected override void RemoveItem(int index)
         {
+            T item = this[index];
             base.RemoveItem(index);
-            _removed(index);
+            _removed(index, item);
         }
 
         protected override void SetItem(int index, T item)
@@ -152,6 +153,9 @@ namespace Microsoft.Office.Tools.Ribbon
         public string RibbonType { get; set; }
 
         public IList<RibbonTab> Tabs { get; } = new List<RibbonTab>();
+
+        /// <summary>The runtime's part: the tabs as the host window shows them.</summary>
+        public IEnumerable<System.Windows.Forms.Control> TabControls => Tabs.OfType<System.Windows.Forms.Control>();
 
         public event EventHandler Close;
 
