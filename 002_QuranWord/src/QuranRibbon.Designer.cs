@@ -206,6 +206,7 @@ namespace QuranWord
             this.groupQuickAccess.Items.Add(this.toggleButtonNewLine);
             this.groupQuickAccess.Items.Add(this.toggleButtonAyahAddress);
             this.groupQuickAccess.Items.Add(this.toggleButtonPureArabic);
+            this.groupQuickAccess.Items.Add(this.btnInsert);
             this.groupQuickAccess.Label = "Quick Access";
             this.groupQuickAccess.Name = "groupQuickAccess";
             // 

@@ -311,7 +311,8 @@ namespace Microsoft.Office.Tools.Ribbon
     {
         public RibbonDropDown()
         {
-            Items = new RibbonList<RibbonDropDownItem>((i, item) => base.Items.Insert(i, item), (i, item) => base.Items.RemoveAt(i));
+            // As in Office, a drop-down with items has one selected, the first unless another is chosen.
+            Items = new RibbonList<RibbonDropDownItem>((i, item) => { base.Items.Insert(i, item); SelectedIndex = Math.Max(SelectedIndex, 0); }, (i, item) => base.Items.RemoveAt(i));
             DropDownStyle = ComboBoxStyle.DropDownList;
             Width = 150;
         }
