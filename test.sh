@@ -12,6 +12,6 @@ if [ -z "${DISPLAY:-}" ]; then
     export DISPLAY=:98
     sleep 2
 fi
-# The tests' registry values go to a store of their own, not the user's.
-export MONO_REGISTRY_PATH=$(mktemp -d)
-mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" bin/Tests.dll -noshadow
+# Mono keeps the registry under $HOME/.mono: the tests' values go to a home of their own, not the user's.
+runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+HOME=$(mktemp -d) mono "$runner" bin/Tests.dll -noshadow

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -54,6 +55,95 @@ namespace Tests
                 Assert.Equal("<" + Ayah(2, 2) + "٢ " + Ayah(2, 3) + "٣ [البقرة: 2-3]>", word.Document.Text);
                 Assert.Equal("Insert Ayahs", word.Host.WordApplication.UndoRecord.CustomRecordName);
                 Assert.False(word.Host.WordApplication.UndoRecord.IsRecordingCustomRecord);
+            }
+        }
+    
+        /// <summary>Surah 1, ayahs 1-2, with only the options a test turns on.</summary>
+        private static void Choose(WordSession word, int first = 1, int last = 2)
+        {
+            word.Type("comboBoxSurah", "fatiha");
+            word.Type("comboBoxFirstAyatNumber", first.ToString());
+            word.Type("comboBoxLastAyatNumber", last.ToString());
+            foreach (string toggle in new[] { "toggleButtonAyatNumber", "toggleButtonBrackets", "toggleButtonNewLine", "toggleButtonAyahAddress", "toggleButtonPureArabic", "checkBoxTranslate", "checkBoxAddressTranslate" })
+            {
+                word.Check(toggle, false);
+            }
+
+            word.Check("checkBoxInsertAyah", true);
+        }
+
+        [Fact]
+        public void InsertWithTranslation_PutsTheChosenLanguageAfterEachAyahWithItsAddress()
+        {
+            using (var word = new WordSession())
+            {
+                Choose(word);
+                word.Check("checkBoxTranslate", true);
+                word.Check("checkBoxAddressTranslate", true);
+                word.Pick("dropDownTranslate", 5);
+                word.Pick("dropDownTranslatePosition", 0);
+
+                Assert.Empty(Dialogs.Closing(() => word.Click("btnInsert")));
+
+                var ayat = Quran.GetAyat(new InsertAyat { SurahNumber = 1, FirstAyatNumber = 1, LastAyatNumber = 2 });
+                Assert.Equal(Ayah(1, 1) + "«" + ayat[0].Ayat_Translate_Urdu + "» " + Ayah(1, 2) + " «" + ayat[1].Ayat_Translate_Urdu + "» [الفاتحة: 1-2]",
+                    word.Document.Text);
+            }
+        }
+
+        [Fact]
+        public void Symbols_InsertHizbSajdahParenthesesSurahNameAndBasmala()
+        {
+            using (var word = new WordSession())
+            {
+                word.Type("comboBoxSurah", "baqara");
+                foreach (string button in new[] { "btnHizbSymbol", "btnSajdahSymbol", "btnParenthesisSymbol", "btnSurahName", "btnBesm" })
+                {
+                    word.Click(button);
+                }
+
+                Assert.Equal("۞۩﴿﴾البقرةبِسۡمِ ٱللَّهِ ٱلرَّحۡمَٰنِ ٱلرَّحِيمِ", word.Document.Text);
+                Assert.Equal(word.Document.TextLength, word.Document.SelectionStart);
+            }
+        }
+
+        [Fact]
+        public void Style_IsSavedFromTheRibbonAndTheStyleDialog_AndTheNextInsertionUsesIt()
+        {
+            using (var word = new WordSession())
+            {
+                word.Type("editBoxAyatFont", "DejaVu Serif");
+                word.Type("comboBoxAyatSize", "20");
+                word.Pick("dropDownAyahLineSpacing", 0);
+                ((Microsoft.Office.Tools.Ribbon.RibbonGallery)word.Get<Control>("galleryAlignmentAyah")).PerformPick(2);
+                Dialogs.Closing(() => word.Click("btnSelectTranslateFont"), dialog =>
+                {
+                    var fonts = (FrmFontDialog)dialog;
+                    fonts.lstFonts.SelectedItem = "DejaVu Sans";
+                    fonts.btnOk.PerformClick();
+                });
+                Assert.Equal("DejaVu Serif", Registery.AyahFontName);
+                Assert.Equal("20", Registery.AyahFontSize);
+                Assert.Equal("Single", Registery.AyahLineSpacing);
+                Assert.Equal(2, Registery.SelectedAlighnment);
+                Assert.Equal("DejaVu Sans", Registery.TransFontName);
+                Assert.Equal("DejaVu Sans", word.Ribbon.editBoxTranslateFont.Text);
+
+                Assert.Contains("FrmStyle: Style", Dialogs.Closing(() => WordSession.Click(WordSession.Find<Button>(word.Ribbon.groupStyle, "DialogLauncher")), dialog =>
+                {
+                    var style = (FrmStyle)dialog;
+                    style.BoldBoxes["Ayah"].Checked = true;
+                    style.ColorBoxes["Ayah"].SelectedColor = System.Drawing.Color.FromArgb(0, 128, 0);
+                    style.btnSave.PerformClick();
+                }));
+
+                Choose(word, 1, 1);
+                word.Click("btnInsert");
+                word.Document.Select(0, 1);
+                Assert.Equal(20f, word.Document.SelectionFont.Size);
+                Assert.True(word.Document.SelectionFont.Bold);
+                Assert.Equal(System.Drawing.Color.FromArgb(0, 128, 0).ToArgb(), word.Document.SelectionColor.ToArgb());
+                Assert.Equal(HorizontalAlignment.Center, word.Document.SelectionAlignment);
             }
         }
     }

@@ -33,12 +33,39 @@ namespace Tests
 
         public T Get<T>(string name) where T : Control
         {
-            return (T)Host.Controls.Find(name, true).Single();
+            return Find<T>(Host, name);
         }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>The Quran window, once it is open.</summary>
+        public FrmMain QuranWindow => Application.OpenForms.OfType<FrmMain>().FirstOrDefault();
 
         public void Click(string name)
         {
-            typeof(Control).GetMethod("OnClick", Instance).Invoke(Get<Control>(name), new object[] { EventArgs.Empty });
+            Click(Get<Control>(name));
+        }
+
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        public static void Press(Control control, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", Instance).Invoke(control, new object[] { new KeyEventArgs(key) });
+        }
+
+        /// <summary>What the user types into the document: the add-in sees each caret move.</summary>
+        public void TypeInDocument(string text)
+        {
+            foreach (char c in text)
+            {
+                Document.SelectedText = c.ToString();
+            }
         }
 
         /// <summary>Sets a toggle or check box to the state the user wants, clicking it when it differs.</summary>
@@ -54,7 +81,7 @@ namespace Tests
         {
             Control box = Get<Control>(name);
             box.Text = text;
-            typeof(Control).GetMethod("OnKeyDown", Instance).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+            Press(box, Keys.Enter);
         }
 
         public void Pick(string name, int index)

@@ -32,7 +32,7 @@ namespace Microsoft.Office.Tools.Ribbon
     /// <summary>A labelled box of controls, three to a column, with a dialog-launcher button when it has a DialogLauncher.</summary>
     public class RibbonGroup : GroupBox, RibbonComponent
     {
-        private readonly Button _launcher = new Button { Text = "↘", Size = new Size(20, 18), Visible = false };
+        private readonly Button _launcher = new Button { Name = "DialogLauncher", Text = "↘", Size = new Size(20, 18), Visible = false };
         private readonly Dictionary<Control, Label> _captions = new Dictionary<Control, Label>();
         private RibbonDialogLauncher _dialogLauncher;
 

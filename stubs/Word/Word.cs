@@ -379,14 +379,25 @@ namespace Microsoft.Office.Interop.Word
 
         internal void ApplyTo(int start, int length)
         {
-            if (_alignment == null)
+            // Mono's RichTextBox fails to align at a bare caret; the text typed there gets the alignment.
+            if (_alignment == null || length == 0)
             {
                 return;
             }
 
             HorizontalAlignment alignment = _alignment == WdParagraphAlignment.wdAlignParagraphCenter ? HorizontalAlignment.Center
                 : _alignment == WdParagraphAlignment.wdAlignParagraphRight ? HorizontalAlignment.Right : HorizontalAlignment.Left;
-            _application.OnSpan(start, length, () => _application.Document.SelectionAlignment = alignment);
+            _application.OnSpan(start, length, () =>
+            {
+                try
+                {
+                    _application.Document.SelectionAlignment = alignment;
+                }
+                catch (NullReferenceException)
+                {
+                    // Mono's RichTextBox loses its paragraph at times (Document.ParagraphStart); the text stays as it is.
+                }
+            });
         }
     }
 }

@@ -36,11 +36,14 @@ namespace WordHost
             {
                 foreach (Control tab in ribbon.TabControls)
                 {
-                    tabPage.Text = tab.Text;
                     tabPage.Controls.Add(tab);
                 }
 
                 ribbon.RaiseLoad();
+                foreach (Control tab in ribbon.TabControls)
+                {
+                    tabPage.Text = tab.Text;
+                }
             }
         }
 
