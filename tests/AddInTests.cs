@@ -146,5 +146,38 @@ namespace Tests
                 Assert.Equal(HorizontalAlignment.Center, word.Document.SelectionAlignment);
             }
         }
+    
+        [Fact]
+        public void QuranWindow_ShowsTheSurah_JumpsToAyahs_InsertsCopiesDocksAndCloses()
+        {
+            using (var word = new WordSession())
+            {
+                Choose(word);
+                word.Click("btnQuran");
+                FrmMain quran = word.QuranWindow;
+                var text = WordSession.Find<RichTextBox>(quran, "rtbQuranText");
+                Assert.True(Ui.Pump(() => text.Text.Contains(Ayah(1, 7))));
+
+                var number = WordSession.Find<TextBox>(quran, "txtNumber");
+                number.Text = "2-3";
+                WordSession.Press(number, Keys.Return);
+                Assert.Equal(Ayah(1, 2) + "٢ " + Ayah(1, 3) + "٣ ", text.SelectedText);
+
+                WordSession.Click(WordSession.Find<Button>(quran, "btnInsertSelection"));
+                Assert.Equal(Ayah(1, 2) + " " + Ayah(1, 3), word.Document.Text);
+
+                WordSession.Click(WordSession.Find<Button>(quran, "btnCopySelection"));
+                Assert.Equal(text.SelectedText, Clipboard.GetText());
+
+                WordSession.Click(WordSession.Find<Button>(quran, "btnDownWindow"));
+                Assert.Equal(FormBorderStyle.None, quran.FormBorderStyle);
+                Assert.Equal(Screen.PrimaryScreen.Bounds.Width - 40, quran.Width);
+                WordSession.Click(WordSession.Find<Button>(quran, "btnDownWindow"));
+                Assert.Equal(FormBorderStyle.FixedSingle, quran.FormBorderStyle);
+
+                WordSession.Click(WordSession.Find<Button>(quran, "btnClose"));
+                Assert.False(FrmMain.IsOpen);
+            }
+        }
     }
 }

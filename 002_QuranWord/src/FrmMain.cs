@@ -273,8 +273,9 @@ namespace QuranWord
             // This method runs twice for a threaded load. On the worker thread it builds SurahText
             // and the bounds, then Invokes itself. On the UI thread, where InvokeRequired is
             // false, only the second block runs. For an unthreaded load both blocks run in one
-            // call on the UI thread.
-            if (this.InvokeRequired && _loadSurahWithThread || !_loadSurahWithThread)
+            // call on the UI thread. The text box is asked, not the form: Mono answers false for a
+            // form whose Load is still running.
+            if (rtbQuranText.InvokeRequired && _loadSurahWithThread || !_loadSurahWithThread)
             {
                 try
                 {
@@ -321,7 +322,7 @@ namespace QuranWord
                 {
                 }
             }
-            if (!this.InvokeRequired || !_loadSurahWithThread)
+            if (!rtbQuranText.InvokeRequired || !_loadSurahWithThread)
             {
                 try
                 {
@@ -406,6 +407,10 @@ namespace QuranWord
             // AyatBound is a struct, so this is a copy. The adjustments below change only the
             // local value, and the bounds stored in _ayatsBound stay as ShowAyats built them.
             AyatBound ayatBound = _ayatsBound[fromAyah - 1];
+            // Where a line break is one character, as on Linux, SurahText and the text box count
+            // alike and Start needs no correction.
+            if (Environment.NewLine.Length == 1)
+                return isStartPosition ? ayatBound.Start : ayatBound.Start + ayatBound.Lenght;
             // Start counts characters in SurahText, where every Environment.NewLine is two
             // characters. RichTextBox keeps each line break as one character, so every break
             // before the ayah moves its real position back by one. With new lines on, the breaks
@@ -705,7 +710,7 @@ namespace QuranWord
         {
             // The worker thread fills the DataTable and then Invokes this method again. The
             // UI-thread call binds it, so dt must be set before the Invoke.
-            if (this.InvokeRequired)
+            if (dataGridView1.InvokeRequired)
             {
                 dt = new DataTable();
                 dt.Columns.Add("rowNumber", typeof(Int32));

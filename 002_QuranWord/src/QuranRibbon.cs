@@ -285,7 +285,8 @@ namespace QuranWord
                 FrmMain frmMain = new FrmMain(surahsList, GetSurahsComboBoxSelectedIndex(), this);
 
                 OfficeWindows wnd = new OfficeWindows(Process.GetCurrentProcess().MainWindowHandle);
-                frmMain.Show(wnd);
+                // Mono takes an owner only among its own controls; a window it does not know opens the form unowned.
+                frmMain.Show(Control.FromHandle(wnd.Handle));
             }
         }
 
@@ -1339,7 +1340,7 @@ namespace QuranWord
            
             FrmMain frm2 = new FrmMain(surahsList, this, ayatStr);
             OfficeWindows wnd = new OfficeWindows(Process.GetCurrentProcess().MainWindowHandle);
-            frm2.Show(wnd);
+            frm2.Show(Control.FromHandle(wnd.Handle));
         }
 
         #region Quick Access ...
