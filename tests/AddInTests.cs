@@ -179,5 +179,97 @@ namespace Tests
                 Assert.False(FrmMain.IsOpen);
             }
         }
+    
+        [Fact]
+        public void Find_SearchesTheSelectedArabicText_InTheQuranWindow()
+        {
+            using (var word = new WordSession())
+            {
+                word.Document.Text = "قال الرحمن";
+                word.Document.Select(4, 6);
+                word.Click("btnFind");
+
+                var grid = WordSession.Find<DataGridView>(word.QuranWindow, "dataGridView1");
+                Assert.True(Ui.Pump(() => grid.Rows.Count > 0));
+                Assert.Equal(Quran.GetAllQuranAyats().Count(a => a.PureArabicNoMatch.Contains("الرحمن")), grid.Rows.Count);
+                Assert.Equal("1", grid.Rows[0].Cells["clumSurahNumber"].Value.ToString());
+
+                // A result row jumps to its ayah.
+                int surah = int.Parse(grid.Rows[1].Cells["clumSurahNumber"].Value.ToString());
+                int ayah = (int)grid.Rows[1].Cells["clumAyahNumber"].Value;
+                grid.Rows[1].Selected = true;
+                Assert.StartsWith(Ayah(surah, ayah), WordSession.Find<RichTextBox>(word.QuranWindow, "rtbQuranText").SelectedText);
+            }
+        }
+
+        [Fact]
+        public void Find_WithLessThanTwoLetters_SaysSoAndShowsHowToSearch()
+        {
+            using (var word = new WordSession())
+            {
+                word.Document.Text = "ق a";
+                word.Document.SelectAll();
+
+                Assert.Equal(new[] { "MessageBoxForm: No Selection", "FrmHelpSearch: How to search" }, Dialogs.Closing(() => word.Click("btnFind")));
+                Assert.Null(word.QuranWindow);
+            }
+        }
+
+        [Fact]
+        public void QuickConvert_ReplacesATypedCode_WithItsAyah()
+        {
+            using (var word = new WordSession())
+            {
+                Choose(word);
+                word.Check("toggleToolProjectBox", true);
+                Assert.True(Registery.QuickConvert);
+                word.TypeInDocument("see .baqara:255=");
+
+                Assert.Equal("see " + Ayah(2, 255), word.Document.Text);
+                Assert.Equal("Al-Baqarah", word.Ribbon.comboBoxSurah.Text);
+                Assert.Equal("255", word.Ribbon.comboBoxFirstAyatNumber.Text);
+            }
+        }
+
+        [Fact]
+        public void QuickConvert_LeavesAnInvalidCode_AndSaysWhy()
+        {
+            using (var word = new WordSession())
+            {
+                word.Check("toggleToolProjectBox", true);
+                Assert.Equal(new[] { "MessageBoxForm: invalid text" }, Dialogs.Closing(() => word.TypeInDocument(".baqara:x=")));
+                Assert.Equal(new[] { "MessageBoxForm: invalid ayat number" }, Dialogs.Closing(() => word.TypeInDocument(" .fatiha:8=")));
+                Assert.Equal(".baqara:x= .fatiha:8=", word.Document.Text);
+
+                word.Check("toggleToolProjectBox", false);
+                Assert.Empty(Dialogs.Closing(() => word.TypeInDocument(" .fatiha:1=")));
+            }
+        }
+
+        [Fact]
+        public void Help_StartsTheHelpProgramBesideTheDatabase_UntilTheRibbonCloses()
+        {
+            System.Diagnostics.Process help;
+            using (var word = new WordSession())
+            {
+                word.Click("btnHelp");
+                help = (System.Diagnostics.Process)typeof(QuranRibbon).GetField("_helpProcess", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(word.Ribbon);
+                Assert.EndsWith("Help.exe", help.StartInfo.FileName);
+                Assert.Equal(System.IO.Path.GetDirectoryName(Registery.DatabBasePatch), System.IO.Path.GetDirectoryName(help.StartInfo.FileName));
+                Assert.Equal("@0@English", help.StartInfo.Arguments);
+                Assert.False(help.HasExited);
+            }
+
+            Assert.True(help.WaitForExit(5000));
+        }
+
+        [Fact]
+        public void About_ShowsTheAboutBox()
+        {
+            using (var word = new WordSession())
+            {
+                Assert.Equal(new[] { "FrmAbout: About QuranWord" }, Dialogs.Closing(() => word.Click("btnAbout")));
+            }
+        }
     }
 }
