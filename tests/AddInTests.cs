@@ -58,26 +58,12 @@ namespace Tests
             }
         }
     
-        /// <summary>Surah 1, ayahs 1-2, with only the options a test turns on.</summary>
-        private static void Choose(WordSession word, int first = 1, int last = 2)
-        {
-            word.Type("comboBoxSurah", "fatiha");
-            word.Type("comboBoxFirstAyatNumber", first.ToString());
-            word.Type("comboBoxLastAyatNumber", last.ToString());
-            foreach (string toggle in new[] { "toggleButtonAyatNumber", "toggleButtonBrackets", "toggleButtonNewLine", "toggleButtonAyahAddress", "toggleButtonPureArabic", "checkBoxTranslate", "checkBoxAddressTranslate" })
-            {
-                word.Check(toggle, false);
-            }
-
-            word.Check("checkBoxInsertAyah", true);
-        }
-
         [Fact]
         public void InsertWithTranslation_PutsTheChosenLanguageAfterEachAyahWithItsAddress()
         {
             using (var word = new WordSession())
             {
-                Choose(word);
+                word.Choose();
                 word.Check("checkBoxTranslate", true);
                 word.Check("checkBoxAddressTranslate", true);
                 word.Pick("dropDownTranslate", 5);
@@ -137,7 +123,7 @@ namespace Tests
                     style.btnSave.PerformClick();
                 }));
 
-                Choose(word, 1, 1);
+                word.Choose(1, 1);
                 word.Click("btnInsert");
                 word.Document.Select(0, 1);
                 Assert.Equal(20f, word.Document.SelectionFont.Size);
@@ -152,7 +138,7 @@ namespace Tests
         {
             using (var word = new WordSession())
             {
-                Choose(word);
+                word.Choose();
                 word.Click("btnQuran");
                 FrmMain quran = word.QuranWindow;
                 var text = WordSession.Find<RichTextBox>(quran, "rtbQuranText");
@@ -220,7 +206,7 @@ namespace Tests
         {
             using (var word = new WordSession())
             {
-                Choose(word);
+                word.Choose();
                 word.Check("toggleToolProjectBox", true);
                 Assert.True(Registery.QuickConvert);
                 word.TypeInDocument("see .baqara:255=");

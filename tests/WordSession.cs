@@ -84,6 +84,20 @@ namespace Tests
             Press(box, Keys.Enter);
         }
 
+        /// <summary>Surah 1 and its ayahs first..last, with every insert option off but the ayahs.</summary>
+        public void Choose(int first = 1, int last = 2)
+        {
+            Type("comboBoxSurah", "fatiha");
+            Type("comboBoxFirstAyatNumber", first.ToString());
+            Type("comboBoxLastAyatNumber", last.ToString());
+            foreach (string toggle in new[] { "toggleButtonAyatNumber", "toggleButtonBrackets", "toggleButtonNewLine", "toggleButtonAyahAddress", "toggleButtonPureArabic", "checkBoxTranslate", "checkBoxAddressTranslate" })
+            {
+                Check(toggle, false);
+            }
+
+            Check("checkBoxInsertAyah", true);
+        }
+
         public void Pick(string name, int index)
         {
             var box = Get<ComboBox>(name);

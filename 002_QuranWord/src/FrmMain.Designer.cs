@@ -377,7 +377,6 @@ namespace QuranWord
             this.chkSeperateByNewLine.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.chkSeperateByNewLine.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.chkSeperateByNewLine.UseVisualStyleBackColor = false;
-            this.chkSeperateByNewLine.CheckedChanged += new System.EventHandler(this.chkSeperateByNewLine_CheckedChanged);
             // 
             // btnInsertSelection
             // 

@@ -868,7 +868,7 @@ namespace QuranWord
                 else if (start) break;
             }
             start = false;
-            for (int i = text.Length - 1; i > 0; i--)
+            for (int i = text.Length - 1; i >= 0; i--)
             {
                 charNumber = Convert.ToInt32(text[i]);
                 if (charNumber >= 1632 && charNumber <= 1641)
