@@ -136,6 +136,7 @@ namespace Tests
         [Fact]
         public void QuranWindow_ShowsTheSurah_JumpsToAyahs_InsertsCopiesDocksAndCloses()
         {
+            Registery.EditorNewLine = false;
             using (var word = new WordSession())
             {
                 word.Choose();

@@ -78,16 +78,17 @@ namespace Tests
         [Fact]
         public void AyahJumps_SelectTheAyahsOfASurahWithBasmala_OneAyahALine_AndIgnoreBadNumbers()
         {
+            Registery.EditorNewLine = false;
             using (var word = new WordSession())
             {
                 word.Type("comboBoxSurah", "baqara");
                 FrmMain quran = Open(word);
                 var text = WordSession.Find<RichTextBox>(quran, "rtbQuranText");
                 var lines = WordSession.Find<CheckBox>(quran, "chkSeperateByNewLine");
-                lines.Checked = !lines.Checked;
+                lines.Checked = true;
                 Assert.True(Ui.Pump(() => WordSession.Find<Panel>(quran, "pnlTop").Enabled));
-                Assert.Equal(lines.Checked, text.Lines.Length > 286);
-                Assert.Equal(lines.Checked, Registery.EditorNewLine);
+                Assert.True(text.Lines.Length > 286);
+                Assert.True(Registery.EditorNewLine);
 
                 var number = WordSession.Find<TextBox>(quran, "txtNumber");
                 number.Text = "255";
