@@ -153,6 +153,12 @@ namespace Tests
                 WordSession.Click(WordSession.Find<Button>(quran, "btnInsertSelection"));
                 Assert.Equal(Ayah(1, 2) + " " + Ayah(1, 3), word.Document.Text);
 
+                // The selected text itself, not whole ayahs.
+                word.Document.Text = "";
+                text.Select(text.Text.IndexOf(Ayah(1, 4)), 4);
+                WordSession.Click(WordSession.Find<Button>(quran, "btnInsertSelectedText"));
+                Assert.Equal(Ayah(1, 4).Substring(0, 4), word.Document.Text);
+
                 WordSession.Click(WordSession.Find<Button>(quran, "btnCopySelection"));
                 Assert.Equal(text.SelectedText, Clipboard.GetText());
 
