@@ -10,11 +10,6 @@ namespace Tests
     /// <summary>The add-in's jobs, through ThisAddIn and the ribbon as the Word host joins them.</summary>
     public class AddInTests
     {
-        private static string Ayah(int surah, int ayah)
-        {
-            return Quran.GetAyat(new InsertAyat { SurahNumber = surah, FirstAyatNumber = ayah, LastAyatNumber = ayah })[0].Ayat_Arabic.Trim();
-        }
-
         [Fact]
         public void Start_ShowsTheTabWithItsGroups_RestoresSettings_AndFillsTheSurahs()
         {
@@ -52,7 +47,7 @@ namespace Tests
 
                 word.Click("btnInsert");
 
-                Assert.Equal("<" + Ayah(2, 2) + "٢ " + Ayah(2, 3) + "٣ [البقرة: 2-3]>", word.Document.Text);
+                Assert.Equal("<" + Db.Ayah(2, 2) + "٢ " + Db.Ayah(2, 3) + "٣ [البقرة: 2-3]>", word.Document.Text);
                 Assert.Equal("Insert Ayahs", word.Host.WordApplication.UndoRecord.CustomRecordName);
                 Assert.False(word.Host.WordApplication.UndoRecord.IsRecordingCustomRecord);
             }
@@ -72,7 +67,7 @@ namespace Tests
                 Assert.Empty(Dialogs.Closing(() => word.Click("btnInsert")));
 
                 var ayat = Quran.GetAyat(new InsertAyat { SurahNumber = 1, FirstAyatNumber = 1, LastAyatNumber = 2 });
-                Assert.Equal(Ayah(1, 1) + "«" + ayat[0].Ayat_Translate_Urdu + "» " + Ayah(1, 2) + " «" + ayat[1].Ayat_Translate_Urdu + "» [الفاتحة: 1-2]",
+                Assert.Equal(Db.Ayah(1, 1) + "«" + ayat[0].Ayat_Translate_Urdu + "» " + Db.Ayah(1, 2) + " «" + ayat[1].Ayat_Translate_Urdu + "» [الفاتحة: 1-2]",
                     word.Document.Text);
             }
         }
@@ -143,21 +138,21 @@ namespace Tests
                 word.Click("btnQuran");
                 FrmMain quran = word.QuranWindow;
                 var text = WordSession.Find<RichTextBox>(quran, "rtbQuranText");
-                Assert.True(Ui.Pump(() => text.Text.Contains(Ayah(1, 7))));
+                Assert.True(Ui.Pump(() => text.Text.Contains(Db.Ayah(1, 7))));
 
                 var number = WordSession.Find<TextBox>(quran, "txtNumber");
                 number.Text = "2-3";
                 WordSession.Press(number, Keys.Return);
-                Assert.Equal(Ayah(1, 2) + "٢ " + Ayah(1, 3) + "٣ ", text.SelectedText);
+                Assert.Equal(Db.Ayah(1, 2) + "٢ " + Db.Ayah(1, 3) + "٣ ", text.SelectedText);
 
                 WordSession.Click(WordSession.Find<Button>(quran, "btnInsertSelection"));
-                Assert.Equal(Ayah(1, 2) + " " + Ayah(1, 3), word.Document.Text);
+                Assert.Equal(Db.Ayah(1, 2) + " " + Db.Ayah(1, 3), word.Document.Text);
 
                 // The selected text itself, not whole ayahs.
                 word.Document.Text = "";
-                text.Select(text.Text.IndexOf(Ayah(1, 4)), 4);
+                text.Select(text.Text.IndexOf(Db.Ayah(1, 4)), 4);
                 WordSession.Click(WordSession.Find<Button>(quran, "btnInsertSelectedText"));
-                Assert.Equal(Ayah(1, 4).Substring(0, 4), word.Document.Text);
+                Assert.Equal(Db.Ayah(1, 4).Substring(0, 4), word.Document.Text);
 
                 WordSession.Click(WordSession.Find<Button>(quran, "btnCopySelection"));
                 Assert.Equal(text.SelectedText, Clipboard.GetText());
@@ -191,7 +186,7 @@ namespace Tests
                 int surah = int.Parse(grid.Rows[1].Cells["clumSurahNumber"].Value.ToString());
                 int ayah = (int)grid.Rows[1].Cells["clumAyahNumber"].Value;
                 grid.Rows[1].Selected = true;
-                Assert.StartsWith(Ayah(surah, ayah), WordSession.Find<RichTextBox>(word.QuranWindow, "rtbQuranText").SelectedText);
+                Assert.StartsWith(Db.Ayah(surah, ayah), WordSession.Find<RichTextBox>(word.QuranWindow, "rtbQuranText").SelectedText);
             }
         }
 
@@ -218,7 +213,7 @@ namespace Tests
                 Assert.True(Registery.QuickConvert);
                 word.TypeInDocument("see .baqara:255=");
 
-                Assert.Equal("see " + Ayah(2, 255), word.Document.Text);
+                Assert.Equal("see " + Db.Ayah(2, 255), word.Document.Text);
                 Assert.Equal("Al-Baqarah", word.Ribbon.comboBoxSurah.Text);
                 Assert.Equal("255", word.Ribbon.comboBoxFirstAyatNumber.Text);
             }

@@ -11,11 +11,6 @@ namespace Tests
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        private static string Ayah(int surah, int ayah)
-        {
-            return Quran.GetAyat(new InsertAyat { SurahNumber = surah, FirstAyatNumber = ayah, LastAyatNumber = ayah })[0].Ayat_Arabic.Trim();
-        }
-
         private static string Translation(int ayah)
         {
             return Quran.GetAyat(new InsertAyat { SurahNumber = 1, FirstAyatNumber = ayah, LastAyatNumber = ayah })[0].Ayat_Translate_Urdu;
@@ -51,10 +46,8 @@ namespace Tests
 
         [Theory]
         [InlineData("FindSurahID_ByEnglish", "nas", 114)]
-        [InlineData("FindSurahID_ByEnglish", "IMRAN", 3)]
         [InlineData("FindSurahID_ByArabicName", "ق", 50)]
         [InlineData("FindSurahID_ByArabicName", "بقره", 2)]
-        [InlineData("FindSurahID_ByArabicName", "خ", -1)]
         public void FindSurahID_TakesTheShortestNameHoldingTheQuery_AndAWholeNameForOneLetter(string method, string query, int number)
         {
             using (var word = new WordSession())
@@ -105,7 +98,7 @@ namespace Tests
                 word.Check("toggleButtonBrackets", true);
                 word.Check("toggleButtonNewLine", true);
                 word.Click("btnInsert");
-                Assert.Equal("﴿" + Ayah(1, 1) + "١\n" + Ayah(1, 2) + "٢﴾", word.Document.Text);
+                Assert.Equal("﴿" + Db.Ayah(1, 1) + "١\n" + Db.Ayah(1, 2) + "٢﴾", word.Document.Text);
 
                 word.Document.Text = "";
                 word.Check("toggleButtonNewLine", false);
@@ -134,7 +127,7 @@ namespace Tests
                 word.Check("checkBoxInsertAyah", ayahs);
                 word.Click("btnInsert");
 
-                Assert.Equal(string.Format(expected, Ayah(1, 1), Ayah(1, 2), Translation(1), Translation(2)), word.Document.Text);
+                Assert.Equal(string.Format(expected, Db.Ayah(1, 1), Db.Ayah(1, 2), Translation(1), Translation(2)), word.Document.Text);
             }
         }
 

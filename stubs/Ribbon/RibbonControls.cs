@@ -233,13 +233,57 @@ namespace Microsoft.Office.Tools.Ribbon
         public RibbonPosition Position { get; set; }
     }
 
+    /// <summary>
+    /// The user's commit of a box's text, as the ribbon sees it: Enter, or leaving the box with a text other than
+    /// the last one committed or set by code.
+    /// </summary>
+    internal sealed class TextCommit
+    {
+        private readonly Control _box;
+        private readonly Action _raise;
+        private string _committed = "";
+
+        public TextCommit(Control box, Action raise)
+        {
+            _box = box;
+            _raise = raise;
+            box.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode == Keys.Enter)
+                {
+                    Commit();
+                }
+            };
+            box.Leave += (s, e) =>
+            {
+                if (box.Text != _committed)
+                {
+                    Commit();
+                }
+            };
+        }
+
+        /// <summary>Code set the text: no event, and leaving the box unchanged raises none either.</summary>
+        public void Taken()
+        {
+            _committed = _box.Text;
+        }
+
+        public void Commit()
+        {
+            Taken();
+            _raise();
+        }
+    }
+
     /// <summary>An editable combo box: TextChanged when the user commits a text with Enter or by leaving, or picks an item.</summary>
     public class RibbonComboBox : ComboBox, RibbonControl, ICaptioned
     {
-        private string _committed = "";
+        private readonly TextCommit _commit;
 
         public RibbonComboBox()
         {
+            _commit = new TextCommit(this, () => TextChanged?.Invoke(this, new RibbonControlEventArgs()));
             Items = new RibbonList<RibbonDropDownItem>((i, item) => base.Items.Insert(i, item), (i, item) => base.Items.RemoveAt(i));
             Width = 110;
         }
@@ -264,17 +308,11 @@ namespace Microsoft.Office.Tools.Ribbon
             set
             {
                 base.Text = value;
-                _committed = base.Text;
+                _commit?.Taken();
             }
         }
 
         public new event RibbonControlEventHandler TextChanged;
-
-        private void Commit()
-        {
-            _committed = base.Text;
-            TextChanged?.Invoke(this, new RibbonControlEventArgs());
-        }
 
         protected override void OnSelectionChangeCommitted(EventArgs e)
         {
@@ -284,25 +322,7 @@ namespace Microsoft.Office.Tools.Ribbon
                 base.Text = Items[SelectedIndex].Label;
             }
 
-            Commit();
-        }
-
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            base.OnKeyDown(e);
-            if (e.KeyCode == Keys.Enter)
-            {
-                Commit();
-            }
-        }
-
-        protected override void OnLeave(EventArgs e)
-        {
-            base.OnLeave(e);
-            if (base.Text != _committed)
-            {
-                Commit();
-            }
+            _commit.Commit();
         }
     }
 
@@ -345,10 +365,11 @@ namespace Microsoft.Office.Tools.Ribbon
     /// <summary>A text box: TextChanged when the user commits a text with Enter or by leaving.</summary>
     public class RibbonEditBox : TextBox, RibbonControl, ICaptioned
     {
-        private string _committed = "";
+        private readonly TextCommit _commit;
 
         public RibbonEditBox()
         {
+            _commit = new TextCommit(this, () => TextChanged?.Invoke(this, new RibbonControlEventArgs()));
             Width = 110;
         }
 
@@ -374,35 +395,11 @@ namespace Microsoft.Office.Tools.Ribbon
             set
             {
                 base.Text = value;
-                _committed = base.Text;
+                _commit?.Taken();
             }
         }
 
         public new event RibbonControlEventHandler TextChanged;
-
-        private void Commit()
-        {
-            _committed = base.Text;
-            TextChanged?.Invoke(this, new RibbonControlEventArgs());
-        }
-
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            base.OnKeyDown(e);
-            if (e.KeyCode == Keys.Enter)
-            {
-                Commit();
-            }
-        }
-
-        protected override void OnLeave(EventArgs e)
-        {
-            base.OnLeave(e);
-            if (base.Text != _committed)
-            {
-                Commit();
-            }
-        }
     }
 
     /// <summary>A button that opens its items as a menu; Click when the user picks one.</summary>

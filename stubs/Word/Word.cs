@@ -35,7 +35,6 @@ namespace Microsoft.Office.Interop.Word
 
     public enum WdColor
     {
-        wdColorAutomatic = -16777216
     }
 
     public delegate void ApplicationEvents4_WindowSelectionChangeEventHandler(Selection Sel);
@@ -246,7 +245,7 @@ namespace Microsoft.Office.Interop.Word
 
         public int RGB
         {
-            set => _set(Color.FromArgb(value & 255, (value >> 8) & 255, (value >> 16) & 255));
+            set => _set(ColorTranslator.FromOle(value));
         }
     }
 
@@ -261,11 +260,7 @@ namespace Microsoft.Office.Interop.Word
 
         public WdColor BackgroundPatternColor
         {
-            set
-            {
-                int rgb = (int)value;
-                _set(Color.FromArgb(rgb & 255, (rgb >> 8) & 255, (rgb >> 16) & 255));
-            }
+            set => _set(ColorTranslator.FromOle((int)value));
         }
     }
 
@@ -365,7 +360,6 @@ namespace Microsoft.Office.Interop.Word
 
         public WdParagraphAlignment Alignment
         {
-            get => _alignment ?? WdParagraphAlignment.wdAlignParagraphLeft;
             set
             {
                 _alignment = value;
