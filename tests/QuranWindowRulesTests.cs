@@ -103,6 +103,24 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void EnteringTheText_AfterAJump_KeepsTheJumpRangeSelected()
+        {
+            using (var word = new WordSession())
+            {
+                FrmMain quran = Open(word);
+                var text = WordSession.Find<RichTextBox>(quran, "rtbQuranText");
+                var number = WordSession.Find<TextBox>(quran, "txtNumber");
+                number.Text = "3";
+                WordSession.Press(number, Keys.Return);
+                string jump = text.SelectedText;
+
+                typeof(Control).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(text, new object[] { System.EventArgs.Empty });
+                Assert.Equal(jump, text.SelectedText);
+                Assert.EndsWith("٣ ", jump);
+            }
+        }
+
         [Theory]
         [InlineData("x ٥ y٦z ٧ w", 5, 7)]
         [InlineData("١٢٣ abc", 123, 123)]

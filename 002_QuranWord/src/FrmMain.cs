@@ -1215,7 +1215,9 @@ namespace QuranWord
 
                 if (startSelection != 0 && selectionLenght != 0)
                 {
-                    rtbQuranText.Select(startSelection, selectionLenght);
+                    // Mono raises SelectionChanged on every Select, even one that changes nothing.
+                    if (rtbQuranText.SelectionStart != startSelection || rtbQuranText.SelectionLength != selectionLenght)
+                        rtbQuranText.Select(startSelection, selectionLenght);
                     rtbQuranText.SelectionBackColor = rtbQuranText.BackColor;
                 }
             }

@@ -20,6 +20,8 @@ namespace WordHost
             }
 
             Application.EnableVisualStyles();
+            // As in Word, an error in an add-in's handler is shown and the document stays open.
+            Application.ThreadException += (sender, e) => MessageBox.Show(e.Exception.Message, "Word", MessageBoxButtons.OK, MessageBoxIcon.Error);
             Application.Run(new FrmWord());
         }
     }
