@@ -61,13 +61,12 @@ namespace Tests
                 word.Choose();
                 word.Check("checkBoxTranslate", true);
                 word.Check("checkBoxAddressTranslate", true);
-                word.Pick("dropDownTranslate", 5);
-                word.Pick("dropDownTranslatePosition", 0);
+                word.Pick("dropDownTranslate", 1);
 
                 Assert.Empty(Dialogs.Closing(() => word.Click("btnInsert")));
 
                 var ayat = Quran.GetAyat(new InsertAyat { SurahNumber = 1, FirstAyatNumber = 1, LastAyatNumber = 2 });
-                Assert.Equal(Db.Ayah(1, 1) + "«" + ayat[0].Ayat_Translate_Urdu + "» " + Db.Ayah(1, 2) + " «" + ayat[1].Ayat_Translate_Urdu + "» [الفاتحة: 1-2]",
+                Assert.Equal(Db.Ayah(1, 1) + "\n«" + ayat[0].Ayat_Translate_English + "»\n " + Db.Ayah(1, 2) + " \n«" + ayat[1].Ayat_Translate_English + "» [Al-Fatihah: 1-2]",
                     word.Document.Text);
             }
         }

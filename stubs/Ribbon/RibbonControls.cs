@@ -101,7 +101,7 @@ namespace Microsoft.Office.Tools.Ribbon
                 }
 
                 control.Location = new Point(left, y);
-                columnWidth = Math.Max(columnWidth, left - x + (control.AutoSize ? control.PreferredSize.Width : control.Width));
+                columnWidth = Math.Max(columnWidth, left - x + Math.Max(control.Width, control.AutoSize ? control.PreferredSize.Width : 0));
                 if (++row == 3)
                 {
                     x += columnWidth + 6;
@@ -332,7 +332,7 @@ namespace Microsoft.Office.Tools.Ribbon
         public RibbonDropDown()
         {
             // As in Office, a drop-down with items has one selected, the first unless another is chosen.
-            Items = new RibbonList<RibbonDropDownItem>((i, item) => { base.Items.Insert(i, item); SelectedIndex = Math.Max(SelectedIndex, 0); }, (i, item) => base.Items.RemoveAt(i));
+            Items = new RibbonList<RibbonDropDownItem>((i, item) => { base.Items.Insert(i, item); KeepOneSelected(); }, (i, item) => { base.Items.RemoveAt(i); KeepOneSelected(); });
             DropDownStyle = ComboBoxStyle.DropDownList;
             Width = 150;
         }
@@ -359,6 +359,14 @@ namespace Microsoft.Office.Tools.Ribbon
         {
             base.OnSelectionChangeCommitted(e);
             SelectionChanged?.Invoke(this, new RibbonControlEventArgs());
+        }
+
+        private void KeepOneSelected()
+        {
+            if (SelectedIndex < 0 && base.Items.Count > 0)
+            {
+                SelectedIndex = 0;
+            }
         }
     }
 
