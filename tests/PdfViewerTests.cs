@@ -165,6 +165,11 @@ namespace Tests
             Ui.Call(viewer, "timer1_Tick", null, EventArgs.Empty);
             Assert.Equal(top - target, first.VirtualTop);
             Assert.Equal(3, viewer.CurrentPageNumber);
+
+            // An arrow step as Mono raises it (OldValue -1) moves the pages by one step.
+            scroll.Value = target + scroll.SmallChange;
+            Ui.Call(viewer, "vScrollBar1_Scroll", scroll, new ScrollEventArgs(ScrollEventType.SmallIncrement, scroll.Value));
+            Assert.Equal(top - scroll.Value, first.VirtualTop);
         }
 
         [Fact]
@@ -219,6 +224,10 @@ namespace Tests
             tree.SelectedNode = tree.Nodes[4];
             Assert.Equal(5, viewer.CurrentPageNumber);
             Assert.Equal(0, Page(viewer, 4).VirtualTop);
+            // In an English layout the buttons swap sides: btnLastPage goes to the first page.
+            Click(viewer, "btnLastPage");
+            tree.SelectedNode = tree.Nodes[0];
+            Assert.Equal("1", Ui.Get<TextBox>(viewer, "txtPage").Text);
 
             Click(viewer, "btnShowHideBookmark");
             Assert.False(tree.Visible);

@@ -410,8 +410,8 @@ public partial class PdfViewer : UserControl
     private void tvBookmarks_AfterSelect(object sender, TreeViewEventArgs e)
     {
         var tag = e.Node.Tag as LinkDest;
-        CurrentPageNumber = tag.Page - 1;
-        ScrollToSpecificPage(CurrentPageNumber);
+        CurrentPageNumber = tag.Page;
+        ScrollToSpecificPage(CurrentPageNumber - 1);
     }
 
     /// <summary>
@@ -1008,7 +1008,8 @@ public partial class PdfViewer : UserControl
 
     private void vScrollBar1_Scroll(object sender, ScrollEventArgs e)
     {
-        defScroll = e.NewValue - e.OldValue;
+        // Mono gives an arrow step OldValue -1: the step is counted from lastValue instead.
+        defScroll = e.NewValue - (e.OldValue < 0 ? lastValue : e.OldValue);
         if (e.Type == ScrollEventType.SmallDecrement || e.Type == ScrollEventType.SmallIncrement)
         {
             picHeader.VirtualTop -= defScroll;
