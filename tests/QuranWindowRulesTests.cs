@@ -111,13 +111,13 @@ namespace Tests
                 FrmMain quran = Open(word);
                 var text = WordSession.Find<RichTextBox>(quran, "rtbQuranText");
                 var number = WordSession.Find<TextBox>(quran, "txtNumber");
-                number.Text = "3";
+                number.Text = "2-4";
                 WordSession.Press(number, Keys.Return);
                 string jump = text.SelectedText;
 
                 typeof(Control).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(text, new object[] { System.EventArgs.Empty });
                 Assert.Equal(jump, text.SelectedText);
-                Assert.EndsWith("٣ ", jump);
+                Assert.EndsWith("٤ ", jump);
             }
         }
 

@@ -1215,8 +1215,10 @@ namespace QuranWord
 
                 if (startSelection != 0 && selectionLenght != 0)
                 {
-                    // Mono raises SelectionChanged on every Select, even one that changes nothing.
-                    if (rtbQuranText.SelectionStart != startSelection || rtbQuranText.SelectionLength != selectionLenght)
+                    // Mono raises SelectionChanged on every Select, even one that changes nothing, and
+                    // reads SelectionLength back one higher when the range crosses a line end, so the
+                    // range counts as selected when it starts there and is not shorter.
+                    if (rtbQuranText.SelectionStart != startSelection || rtbQuranText.SelectionLength < selectionLenght)
                         rtbQuranText.Select(startSelection, selectionLenght);
                     rtbQuranText.SelectionBackColor = rtbQuranText.BackColor;
                 }
