@@ -33,14 +33,14 @@ namespace Tests
             return form.pdfViewer;
         }
 
-        private PdfViewer OpenPlain()
+        private PdfViewer OpenPlain(string file = "plain.pdf")
         {
             var form = new Form { ClientSize = new Size(1205, 696) };
             var viewer = new PdfViewer { Dock = DockStyle.Fill };
             form.Controls.Add(viewer);
             _forms.Add(form);
             form.Show();
-            viewer.LoadPdfFile(Ui.Data("plain.pdf"));
+            viewer.LoadPdfFile(Ui.Data(file));
             return viewer;
         }
 
@@ -68,6 +68,11 @@ namespace Tests
             Assert.True(Ui.Pump(() => Page(viewer, 5).Image != null));
             Assert.True(Page(viewer, 5).Visible);
             Assert.Equal(6, viewer.CurrentPageNumber);
+
+            // The first page sets the pages' size, so a PDF of one page opens too.
+            PdfViewer single = OpenPlain("one-page.pdf");
+            Assert.Equal(" /   1", Ui.Get<Label>(single, "lblPageCount").Text);
+            Assert.True(Ui.Pump(() => Page(single, 0).Image != null));
         }
 
         [Fact]

@@ -804,7 +804,7 @@ public partial class PdfViewer : UserControl
         lblPageCount.Text = " /   " + _pdfDoc.PageCount;
         int num = 10;
         lstPic = new List<PictureBox>();
-        currentPageImage = RenderPage(_pdfDoc, CurrentPageNumber);
+        currentPageImage = RenderPage(_pdfDoc, CurrentPageNumber - 1);
         realWidth = currentPageImage.Width;
         realHeight = currentPageImage.Height;
         int num2;
@@ -879,7 +879,7 @@ public partial class PdfViewer : UserControl
 
     private void picb_MouseMove(object sender, MouseEventArgs e)
     {
-        if (e.Button == MouseButtons.Left && mouseDownTimePosition - e.Location.X != 0)
+        if (e.Button == MouseButtons.Left && mouseDownTimePosition - e.Location.Y != 0)
         {
             // The drag distance is the mouse-down Y minus the current Y, so dragging upward moves
             // toward later pages. DoEvents repaints the pages during the drag.
@@ -1053,13 +1053,12 @@ public partial class PdfViewer : UserControl
 
     /// <summary>
     /// The size is the real size × value / 10. For example, at value 15 a 1020 px wide page becomes
-    /// 1530 px. The label formula 200 - 1000 / value gives 100 at 10 and 150 at 20. Convert.ToInt16
-    /// limits sizes to 32767.
+    /// 1530 px, and the label shows 150 %. Convert.ToInt16 limits sizes to 32767.
     /// </summary>
     private void trackBar1_Scroll(object sender, EventArgs e)
     {
         float num = 10f / trackBar1.Value;
-        lblZoom.Text = Convert.ToInt32(100f - num * 100f + 100f) + " % ";
+        lblZoom.Text = Convert.ToInt32(100f / num) + " % ";
         if (picHeader != null)
         {
             disableLocationChange = true;
