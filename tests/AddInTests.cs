@@ -124,6 +124,13 @@ namespace Tests
                 Assert.True(word.Document.SelectionFont.Bold);
                 Assert.Equal(System.Drawing.Color.FromArgb(0, 128, 0).ToArgb(), word.Document.SelectionColor.ToArgb());
                 Assert.Equal(HorizontalAlignment.Center, word.Document.SelectionAlignment);
+
+                // In Persian, too, the first alignment is right.
+                var languages = (Microsoft.Office.Tools.Ribbon.RibbonGallery)word.Get<Control>("galleryLang");
+                languages.PerformPick(2);
+                string first = word.Ribbon.galleryAlignmentAyah.Items[0].Label;
+                languages.PerformPick(1);
+                Assert.Equal("راست", first);
             }
         }
     
@@ -152,6 +159,9 @@ namespace Tests
                 text.Select(text.Text.IndexOf(Db.Ayah(1, 4)), 4);
                 WordSession.Click(WordSession.Find<Button>(quran, "btnInsertSelectedText"));
                 Assert.Equal(Db.Ayah(1, 4).Substring(0, 4), word.Document.Text);
+                // Without an ayah number mark the selection names no ayah: nothing is inserted.
+                WordSession.Click(WordSession.Find<Button>(quran, "btnInsertSelection"));
+                Assert.Equal(Db.Ayah(1, 4).Substring(0, 4), word.Document.Text);
 
                 WordSession.Click(WordSession.Find<Button>(quran, "btnCopySelection"));
                 Assert.Equal(text.SelectedText, Clipboard.GetText());
@@ -161,6 +171,15 @@ namespace Tests
                 Assert.Equal(Screen.PrimaryScreen.Bounds.Width - 40, quran.Width);
                 WordSession.Click(WordSession.Find<Button>(quran, "btnDownWindow"));
                 Assert.Equal(FormBorderStyle.FixedSingle, quran.FormBorderStyle);
+
+                // A surah whose ayahs cannot be read leaves the window usable.
+                var db = typeof(FrmMain).Assembly.GetType("QuranWord.Connection").GetField("dbAddress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+                object path = db.GetValue(null);
+                db.SetValue(null, System.IO.Path.GetTempPath());
+                WordSession.Find<ComboBox>(quran, "cmbSurah").SelectedIndex = 1;
+                bool usable = Ui.Pump(() => WordSession.Find<Panel>(quran, "pnlTop").Enabled);
+                db.SetValue(null, path);
+                Assert.True(usable);
 
                 WordSession.Click(WordSession.Find<Button>(quran, "btnClose"));
                 Assert.False(FrmMain.IsOpen);

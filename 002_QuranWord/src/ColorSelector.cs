@@ -43,10 +43,12 @@ namespace QuranWord
         {
             if (IsSelector)
             {
-                ColorDialog colorDialog = new ColorDialog();
-                if (colorDialog.ShowDialog() == DialogResult.OK)
+                using (ColorDialog colorDialog = new ColorDialog())
                 {
-                    SelectedColor = colorDialog.Color;
+                    if (colorDialog.ShowDialog() == DialogResult.OK)
+                    {
+                        SelectedColor = colorDialog.Color;
+                    }
                 }
             }
         }
@@ -70,28 +72,34 @@ namespace QuranWord
         {
             // The control must be over 4 px each way, or the Bitmap constructor throws.
             Bitmap bmpColor = new Bitmap(this.Width - 4, this.Height - 4);
-            Graphics gph = Graphics.FromImage(bmpColor);
-            var margin = 2;
-            // Hover shrinks the swatch: on a 24x24 control the rim goes from 18x18 at (1,1) to
-            // 14x14 at (3,3).
-            if (!drawFullsize)
-                margin = margin + 4;
-            gph.SmoothingMode =
-                System.Drawing.Drawing2D.SmoothingMode.HighQuality;
+            using (Graphics gph = Graphics.FromImage(bmpColor))
+            using (SolidBrush brush = new SolidBrush(_selectedColor))
+            {
+                var margin = 2;
+                // Hover shrinks the swatch: on a 24x24 control the rim goes from 18x18 at (1,1) to
+                // 14x14 at (3,3).
+                if (!drawFullsize)
+                    margin = margin + 4;
+                gph.SmoothingMode =
+                    System.Drawing.Drawing2D.SmoothingMode.HighQuality;
 
-            gph.FillEllipse(new SolidBrush(Color.Black),
-                margin / 2,
-                margin / 2,
-                bmpColor.Width - (margin),
-                bmpColor.Height - (margin));
-            // Inset 1 px per side so the black ellipse beneath shows as a rim.
-            gph.FillEllipse(new SolidBrush(_selectedColor),
-                margin / 2 + 1,
-                margin / 2 + 1,
-                bmpColor.Width - (margin + 2),
-                bmpColor.Height - (margin + 2));
+                gph.FillEllipse(Brushes.Black,
+                    margin / 2,
+                    margin / 2,
+                    bmpColor.Width - (margin),
+                    bmpColor.Height - (margin));
+                // Inset 1 px per side so the black ellipse beneath shows as a rim.
+                gph.FillEllipse(brush,
+                    margin / 2 + 1,
+                    margin / 2 + 1,
+                    bmpColor.Width - (margin + 2),
+                    bmpColor.Height - (margin + 2));
+            }
 
+            // The swatch replaced here was drawn by this method too, so it is released.
+            Image oldImage = Image;
             Image = bmpColor;
+            if (oldImage != null) oldImage.Dispose();
         }
     }
 }

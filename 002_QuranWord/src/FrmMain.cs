@@ -320,6 +320,9 @@ namespace QuranWord
                 }
                 catch
                 {
+                    // A failed build still hands over to the UI half, which shows what was built
+                    // and enables the panels again; a window closed meanwhile is left alone.
+                    if (_loadSurahWithThread && !this.IsDisposed) this.Invoke(new ThreadStart(ShowAyats));
                 }
             }
             if (!rtbQuranText.InvokeRequired || !_loadSurahWithThread)
@@ -563,12 +566,12 @@ namespace QuranWord
             if (cmbSearchType.SelectedIndex == 2)
             {
                 // Exact phrase keeps the whole untrimmed key as a single key. The other types
-                // split on single spaces.
+                // split on spaces, and a run of spaces gives no empty key.
                 _searchKeyArray = new string[] { key };
             }
             else
             {
-                _searchKeyArray = key.Trim().Split(' ');
+                _searchKeyArray = key.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             }
             if (chkAllSurahs.Checked)
             {
@@ -678,8 +681,8 @@ namespace QuranWord
                         }
                     }
                  }
-                AddResultToPannel();
             } 
+            AddResultToPannel();
          }
         private SearchResult GetResultFromAyah(Ayat ayah, string text, ref int index)
         {
@@ -788,6 +791,8 @@ namespace QuranWord
             txtSearchKey.Enabled = enability;
             lblClearText.Enabled = enability;
             btnShowSearchHistory.Enabled = enability;
+            // The options that re-run the search wait for the running one to finish.
+            cmbSearchType.Enabled = cmbSearchSource.Enabled = chkAllSurahs.Enabled = enability;
         }
         #endregion
         #region Result#
@@ -829,21 +834,31 @@ namespace QuranWord
                 undo = Globals.ThisAddIn.Application.UndoRecord;
                 undo.StartCustomRecord("Insert Ayahs");
             }
-            if (this.rtbQuranText.SelectionLength > 0)
+            try
             {
-                List<Ayat> sels = Quran.GetAyat(GetInserAyah(this.rtbQuranText.SelectedText));
-                _quranRibbon.InsertAyatsAndTranslate(sels, _currentSurahIndex);
-                _quranRibbon.SetThisAsActiveWindows();
+                if (this.rtbQuranText.SelectionLength > 0)
+                {
+                    List<Ayat> sels = Quran.GetAyat(GetInserAyah(this.rtbQuranText.SelectedText));
+                    // A selection without an ayah number mark names no ayah, and GetAyat gives null.
+                    if (sels != null)
+                    {
+                        _quranRibbon.InsertAyatsAndTranslate(sels, _currentSurahIndex);
+                        _quranRibbon.SetThisAsActiveWindows();
+                    }
+                }
             }
-            if (OfficeVersion.Version >= 14)
+            finally
             {
-                undo.EndCustomRecord();
+                if (OfficeVersion.Version >= 14)
+                {
+                    undo.EndCustomRecord();
+                }
             }
         }
         /// <summary>
         /// The first digit run in the selection gives the first ayah number, and the last run gives
         /// the last. For example, a selection holding the number marks 5, 6 and 7 yields ayahs 5 to
-        /// 7 of the current surah.
+        /// 7 of the current surah; a selection without digits yields ayah 0, which is no ayah.
         /// </summary>
         private InsertAyat GetInserAyah(string text)
         {
@@ -881,8 +896,8 @@ namespace QuranWord
                 else if (start) break;
             }
             res = new InsertAyat();
-            res.FirstAyatNumber = Int32.Parse(firstNumber);
-            res.LastAyatNumber = Int32.Parse(lastNumber);
+            res.FirstAyatNumber = firstNumber == "" ? 0 : Int32.Parse(firstNumber);
+            res.LastAyatNumber = lastNumber == "" ? 0 : Int32.Parse(lastNumber);
             res.SurahNumber = _currentSurahIndex;
             return res;
         }
@@ -1318,37 +1333,41 @@ namespace QuranWord
             string text = File.ReadAllText(@"D:\quran_ur.txt");
             StringReader sr = new StringReader(text);
 
-            System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection();
-            conn.ConnectionString = Connection.GetConnectionString();
-            conn.Open();
-            OleDbCommand cmd = new OleDbCommand();
-            cmd.Connection = conn;
-            int x = 1;
-            List<string> words = new List<string>();
-            while (x <= 6236)
+            using (System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection())
             {
-                string ayah = sr.ReadLine();
-                ayah = ayah.Trim();
-                if (ayah[ayah.Length - 1] == ',')
+                conn.ConnectionString = Connection.GetConnectionString();
+                conn.Open();
+                using (OleDbCommand cmd = new OleDbCommand())
                 {
-                    ayah = ayah.Substring(0, ayah.Length - 1);
+                    cmd.Connection = conn;
+                    int x = 1;
+                    List<string> words = new List<string>();
+                    while (x <= 6236)
+                    {
+                        string ayah = sr.ReadLine();
+                        ayah = ayah.Trim();
+                        if (ayah[ayah.Length - 1] == ',')
+                        {
+                            ayah = ayah.Substring(0, ayah.Length - 1);
+                        }
+                        if (ayah[ayah.Length - 1] == '-')
+                        {
+                            ayah = ayah.Substring(0, ayah.Length - 1);
+                        }
+                        if (ayah[ayah.Length - 1] == '.')
+                        {
+                            ayah = ayah.Substring(0, ayah.Length - 1);
+                        }
+                        ayah = ayah.Trim();
+                         cmd.CommandText = string.Format("UPDATE Quran SET Urdo= @ayah WHERE ayah_id={1}", ayah, x);
+                        cmd.Parameters.Clear();
+                        cmd.Parameters.AddWithValue("@ayah", ayah);
+                        cmd.ExecuteNonQuery();
+                        this.Text=x.ToString();
+                        Application.DoEvents();
+                        x++;
+                    }
                 }
-                if (ayah[ayah.Length - 1] == '-')
-                {
-                    ayah = ayah.Substring(0, ayah.Length - 1);
-                }
-                if (ayah[ayah.Length - 1] == '.')
-                {
-                    ayah = ayah.Substring(0, ayah.Length - 1);
-                }
-                ayah = ayah.Trim();
-                 cmd.CommandText = string.Format("UPDATE Quran SET Urdo= @ayah WHERE ayah_id={1}", ayah, x);
-                cmd.Parameters.Clear();
-                cmd.Parameters.AddWithValue("@ayah", ayah);
-                cmd.ExecuteNonQuery();
-                this.Text=x.ToString();
-                Application.DoEvents();
-                x++;
             }
         }
     }

@@ -705,209 +705,216 @@ namespace QuranWord
                 undoRecord = Globals.ThisAddIn.Application.UndoRecord;
                 undoRecord.StartCustomRecord("Insert Ayahs");
             }
-            insertAyahs = checkBoxInsertAyah.Checked;
-            insertAyatNumber = toggleButtonAyatNumber.Checked;
-            insertNewLine = toggleButtonNewLine.Checked;
-            insertBrackets = toggleButtonBrackets.Checked;
-            insertAyahAddress = toggleButtonAyahAddress.Checked;
-            insertTranslation = checkBoxTranslate.Checked;
-            translatePosition = dropDownTranslatePosition.SelectedItem.Tag.ToString();
-            // With ayahs off, translations are always written as one block after all of them,
-            // whatever the dropdown says.
-            if (!insertAyahs)
+            try
             {
-                translatePosition = "AfterAllAyats";
-            }
-            // Insert Brackets
-            if (insertAyahs)
-            {
-                // The opening bracket is typed once before the first ayah and the closing one only
-                // in the last-ayah branch. A whole range therefore sits inside a single pair.
-                if (insertBrackets)
-                    InsertParenthesis(ParenthesisAndQuataTypes.Start);
-            }
-
-            // i is 1-based and i == Count marks the last ayah, so a one-ayah list goes straight to
-            // the last-ayah branch.
-            int i = 1; string ayatArabic = "";
-            foreach (Ayat ayat in ayatsList)
-            {
-                // Pure-Arabic mode builds the text from ArabicNormal through Tools.GetPureArabic;
-                // otherwise the stored ayah text is used, trimmed.
-                ayatArabic = toggleButtonPureArabic.Checked ? Tools.GetPureArabic(ayat.ArabicNormal) : ayat.Ayat_Arabic.Trim();
-                
-                if (i != ayatsList.Count)
+                insertAyahs = checkBoxInsertAyah.Checked;
+                insertAyatNumber = toggleButtonAyatNumber.Checked;
+                insertNewLine = toggleButtonNewLine.Checked;
+                insertBrackets = toggleButtonBrackets.Checked;
+                insertAyahAddress = toggleButtonAyahAddress.Checked;
+                insertTranslation = checkBoxTranslate.Checked;
+                translatePosition = dropDownTranslatePosition.SelectedItem.Tag.ToString();
+                // With ayahs off, translations are always written as one block after all of them,
+                // whatever the dropdown says.
+                if (!insertAyahs)
                 {
-                    if (insertAyahs)
-                    {
-                        // A space separates ayahs on one line. No space goes before the first ayah
-                        // or before an ayah that starts its own line.
-                        if (i != 1 && !insertNewLine)
-                        {
-                            InsertSpace();
-                        }
-                        InserAyah(ayatArabic);
+                    translatePosition = "AfterAllAyats";
+                }
+                // Insert Brackets
+                if (insertAyahs)
+                {
+                    // The opening bracket is typed once before the first ayah and the closing one only
+                    // in the last-ayah branch. A whole range therefore sits inside a single pair.
+                    if (insertBrackets)
+                        InsertParenthesis(ParenthesisAndQuataTypes.Start);
+                }
 
-                        if (insertAyatNumber)
+                // i is 1-based and i == Count marks the last ayah, so a one-ayah list goes straight to
+                // the last-ayah branch.
+                int i = 1; string ayatArabic = "";
+                foreach (Ayat ayat in ayatsList)
+                {
+                    // Pure-Arabic mode builds the text from ArabicNormal through Tools.GetPureArabic;
+                    // otherwise the stored ayah text is used, trimmed.
+                    ayatArabic = toggleButtonPureArabic.Checked ? Tools.GetPureArabic(ayat.ArabicNormal) : ayat.Ayat_Arabic.Trim();
+                
+                    if (i != ayatsList.Count)
+                    {
+                        if (insertAyahs)
                         {
-                            InsertAyatNumber(ayat.AyatNumber);
-                            // This space separates the number from an inline translation that
-                            // follows on the same line.
-                            if (translatePosition == "AfterEachAyat" && insertTranslation)
+                            // A space separates ayahs on one line. No space goes before the first ayah
+                            // or before an ayah that starts its own line.
+                            if (i != 1 && !insertNewLine)
+                            {
                                 InsertSpace();
-                        }
+                            }
+                            InserAyah(ayatArabic);
+
+                            if (insertAyatNumber)
+                            {
+                                InsertAyatNumber(ayat.AyatNumber);
+                                // This space separates the number from an inline translation that
+                                // follows on the same line.
+                                if (translatePosition == "AfterEachAyat" && insertTranslation)
+                                    InsertSpace();
+                            }
                       
 
-                        // In new-line mode the break comes after the ayah unless an inline
-                        // translation follows; in that case it comes after the translation
-                        // instead.
-                        if ((insertNewLine && translatePosition != "AfterEachAyat") || insertNewLine && !insertTranslation)
-                        {
-                            InsertNewLine();
-                        }
-                        
-                        if (insertTranslation && translatePosition == "AfterEachAyat")
-                        {
-                            InsertQuata(ParenthesisAndQuataTypes.Start);
-                            InsertTranslate(ayat);
-                            InsertQuata(ParenthesisAndQuataTypes.End);
-                            if ( insertNewLine)
+                            // In new-line mode the break comes after the ayah unless an inline
+                            // translation follows; in that case it comes after the translation
+                            // instead.
+                            if ((insertNewLine && translatePosition != "AfterEachAyat") || insertNewLine && !insertTranslation)
                             {
                                 InsertNewLine();
                             }
-                        }
+                        
+                            if (insertTranslation && translatePosition == "AfterEachAyat")
+                            {
+                                InsertQuata(ParenthesisAndQuataTypes.Start);
+                                InsertTranslate(ayat);
+                                InsertQuata(ParenthesisAndQuataTypes.End);
+                                if ( insertNewLine)
+                                {
+                                    InsertNewLine();
+                                }
+                            }
 
-                        // This position puts the translation in its own paragraph between two line
-                        // breaks.
-                        if (insertTranslation && translatePosition == "AfterEachAyatInNewLine")
-                        {
-                            InsertNewLine();
-                            InsertQuata(ParenthesisAndQuataTypes.Start);
-                            InsertTranslate(ayat);
-                            InsertQuata(ParenthesisAndQuataTypes.End);
-                            InsertNewLine();
+                            // This position puts the translation in its own paragraph between two line
+                            // breaks.
+                            if (insertTranslation && translatePosition == "AfterEachAyatInNewLine")
+                            {
+                                InsertNewLine();
+                                InsertQuata(ParenthesisAndQuataTypes.Start);
+                                InsertTranslate(ayat);
+                                InsertQuata(ParenthesisAndQuataTypes.End);
+                                InsertNewLine();
+                            }
                         }
                     }
-                }
-                else
-                {
-                    if (insertAyahs)
+                    else
                     {
-
-                        if (i != 1 && !insertNewLine)
+                        if (insertAyahs)
                         {
-                            InsertSpace();
+
+                            if (i != 1 && !insertNewLine)
+                            {
+                                InsertSpace();
+                            }
+                            InserAyah(ayatArabic);
+
+                            if (insertAyatNumber)
+                            {
+                                InsertAyatNumber(ayat.AyatNumber);
+                            }
+
+                            // The closing bracket goes after the last number and before the address.
+                            if (insertBrackets)
+                            {
+                                InsertParenthesis(ParenthesisAndQuataTypes.End);
+                            }
+
+
+                            // The address after the ayahs always uses the Arabic surah name (Arabic =
+                            // true) and spans the first to the last ayah of the list.
+                            if (insertAyahAddress)
+                            {
+                                InsertSpace();
+                                InserAyahAddress(ayatsList, surahID, true);
+                            }
+                            if (insertTranslation)
+                                InsertSpace();
+
+
+                            // In new-line mode this is the only break before an after-all translation
+                            // block. The block below adds its own break only when new-line mode is
+                            // off.
+                            if ((insertNewLine && insertTranslation && translatePosition != "AfterEachAyat"))
+                            {
+                                InsertNewLine();
+                            }
+                            if (insertTranslation && translatePosition == "AfterEachAyat")
+                            {
+                                InsertQuata(ParenthesisAndQuataTypes.Start);
+                                InsertTranslate(ayat);
+                                InsertQuata(ParenthesisAndQuataTypes.End);
+
+                                // The translation address is written once, after the last translation,
+                                // and still covers the whole range.
+                                if (checkBoxAddressTranslate.Checked)
+                                {
+                                    InsertSpace();
+                                    InserAyahAddress(ayatsList, surahID);
+                                }
+                            }
+                            if (insertTranslation && translatePosition == "AfterEachAyatInNewLine")
+                            {
+                                InsertNewLine();
+                                InsertQuata(ParenthesisAndQuataTypes.Start);
+                                InsertTranslate(ayat);
+                                InsertQuata(ParenthesisAndQuataTypes.End);
+
+
+                                if (checkBoxAddressTranslate.Checked )
+                                {
+                                    InsertSpace();
+                                    InserAyahAddress(ayatsList, surahID);
+                                }
+                            }
                         }
-                        InserAyah(ayatArabic);
+                    
+                    }
+                    i++;
+                }
 
-                        if (insertAyatNumber)
+                // after all ayats
+                if (checkBoxTranslate.Checked && (translatePosition == "AfterAllAyats" || translatePosition == "AfterAllAyatsInNewLine"))
+                {
+                    // With ayahs on, exactly one break separates them from the block: it comes from
+                    // here when new-line mode is off, and from the last-ayah branch when it is on.
+                    if (!insertNewLine && insertAyahs)
+                    {
+                        InsertNewLine();
+                    }
+                    InsertQuata(ParenthesisAndQuataTypes.Start);
+                    int j = 1;
+                    foreach (Ayat ayat in ayatsList)
+                    {
+                        InsertTranslate(ayat);
+                        if (j == ayatsList.Count)
                         {
-                            InsertAyatNumber(ayat.AyatNumber);
-                        }
-
-                        // The closing bracket goes after the last number and before the address.
-                        if (insertBrackets)
-                        {
-                            InsertParenthesis(ParenthesisAndQuataTypes.End);
-                        }
-
-
-                        // The address after the ayahs always uses the Arabic surah name (Arabic =
-                        // true) and spans the first to the last ayah of the list.
-                        if (insertAyahAddress)
-                        {
-                            InsertSpace();
-                            InserAyahAddress(ayatsList, surahID, true);
-                        }
-                        if (insertTranslation)
-                            InsertSpace();
-
-
-                        // In new-line mode this is the only break before an after-all translation
-                        // block. The block below adds its own break only when new-line mode is
-                        // off.
-                        if ((insertNewLine && insertTranslation && translatePosition != "AfterEachAyat"))
-                        {
-                            InsertNewLine();
-                        }
-                        if (insertTranslation && translatePosition == "AfterEachAyat")
-                        {
-                            InsertQuata(ParenthesisAndQuataTypes.Start);
-                            InsertTranslate(ayat);
                             InsertQuata(ParenthesisAndQuataTypes.End);
-
-                            // The translation address is written once, after the last translation,
-                            // and still covers the whole range.
                             if (checkBoxAddressTranslate.Checked)
                             {
                                 InsertSpace();
                                 InserAyahAddress(ayatsList, surahID);
                             }
                         }
-                        if (insertTranslation && translatePosition == "AfterEachAyatInNewLine")
+                        else
                         {
-                            InsertNewLine();
-                            InsertQuata(ParenthesisAndQuataTypes.Start);
-                            InsertTranslate(ayat);
-                            InsertQuata(ParenthesisAndQuataTypes.End);
-
-
-                            if (checkBoxAddressTranslate.Checked )
-                            {
+                            if (translatePosition == "AfterAllAyatsInNewLine")
+                                InsertNewLine();
+                            else
                                 InsertSpace();
-                                InserAyahAddress(ayatsList, surahID);
+
+                            // With ayahs off and new-line mode on, each gap gets this extra break too.
+                            // With AfterAllAyatsInNewLine that makes two breaks.
+                            if (insertNewLine && !insertAyahs)
+                            {
+                                InsertNewLine();
                             }
                         }
+                        j++;
                     }
-                    
-                }
-                i++;
-            }
-
-            // after all ayats
-            if (checkBoxTranslate.Checked && (translatePosition == "AfterAllAyats" || translatePosition == "AfterAllAyatsInNewLine"))
-            {
-                // With ayahs on, exactly one break separates them from the block: it comes from
-                // here when new-line mode is off, and from the last-ayah branch when it is on.
-                if (!insertNewLine && insertAyahs)
-                {
-                    InsertNewLine();
-                }
-                InsertQuata(ParenthesisAndQuataTypes.Start);
-                int j = 1;
-                foreach (Ayat ayat in ayatsList)
-                {
-                    InsertTranslate(ayat);
-                    if (j == ayatsList.Count)
-                    {
-                        InsertQuata(ParenthesisAndQuataTypes.End);
-                        if (checkBoxAddressTranslate.Checked)
-                        {
-                            InsertSpace();
-                            InserAyahAddress(ayatsList, surahID);
-                        }
-                    }
-                    else
-                    {
-                        if (translatePosition == "AfterAllAyatsInNewLine")
-                            InsertNewLine();
-                        else
-                            InsertSpace();
-
-                        // With ayahs off and new-line mode on, each gap gets this extra break too.
-                        // With AfterAllAyatsInNewLine that makes two breaks.
-                        if (insertNewLine && !insertAyahs)
-                        {
-                            InsertNewLine();
-                        }
-                    }
-                    j++;
                 }
             }
-            // Pairs with StartCustomRecord above, under the same version test.
-            if (OfficeVersion.Version >= 14)
+            finally
             {
-                undoRecord.EndCustomRecord();
+                // Pairs with StartCustomRecord above, under the same version test; it runs even
+                // when the insertion fails, so the document is not left inside the record.
+                if (OfficeVersion.Version >= 14)
+                {
+                    undoRecord.EndCustomRecord();
+                }
             }
         }
 
@@ -924,14 +931,20 @@ namespace QuranWord
             }
 
 
-            if (toggleButtonBrackets.Checked)
-                InsertParenthesis(ParenthesisAndQuataTypes.Start);
-            InserAyah(text);
-            if (toggleButtonBrackets.Checked)
-                InsertParenthesis(ParenthesisAndQuataTypes.End);
-            if (OfficeVersion.Version >= 14)
+            try
             {
-                undoRecord.EndCustomRecord();
+                if (toggleButtonBrackets.Checked)
+                    InsertParenthesis(ParenthesisAndQuataTypes.Start);
+                InserAyah(text);
+                if (toggleButtonBrackets.Checked)
+                    InsertParenthesis(ParenthesisAndQuataTypes.End);
+            }
+            finally
+            {
+                if (OfficeVersion.Version >= 14)
+                {
+                    undoRecord.EndCustomRecord();
+                }
             }
         }
         public void InsertText(string text)
@@ -1040,9 +1053,9 @@ namespace QuranWord
         
         private void InsertTranslate(Ayat ayat)
         {
-            // This local shadows the translatePosition field and is read again from the dropdown.
-            // The AfterAllAyats forced when ayahs are off therefore does not reach it.
-            string translatePosition = this.dropDownTranslatePosition.SelectedItem.Tag.ToString();
+            // The position set for this insertion, so the AfterAllAyats forced when ayahs are off
+            // reaches it too.
+            string translatePosition = this.translatePosition;
             string translate = "";
             switch (translateLanguage)
             {
@@ -1549,7 +1562,7 @@ namespace QuranWord
             if (GetTranslateAlignment() == RightToLeft.Yes)
             {
                 toggleButtonNewLine.Enabled = true;
-                if (dropDownTranslatePosition.Items.Count == 3)
+                if (dropDownTranslatePosition.Items[0].Tag.ToString() != "AfterEachAyat")
                 {
                     Microsoft.Office.Tools.Ribbon.RibbonDropDownItem ddi = Factory.CreateRibbonDropDownItem();
                     switch (Language.CurrentLanguage)
@@ -1672,7 +1685,7 @@ namespace QuranWord
             catch
             {
                 MessageBox.Show("Invalid Number");
-                comboBoxFirstAyatNumber.Text = "1";
+                comboBoxLastAyatNumber.Text = comboBoxFirstAyatNumber.Text.Trim();
             }
         }
 
@@ -1905,8 +1918,8 @@ namespace QuranWord
             this.dropDownAyahLineSpacing.Items[1].Label = this.dropDownTranslateLineSpacing.Items[1].Label = "دوتایی";
             // Gallery
 
-            this.galleryAlignmentAyah.Items[0].Label = "چپ";
-            this.galleryAlignmentAyah.Items[1].Label = "راست";
+            this.galleryAlignmentAyah.Items[0].Label = "راست";
+            this.galleryAlignmentAyah.Items[1].Label = "چپ";
             this.galleryAlignmentAyah.Items[2].Label = "وسط";
             this.galleryAlignmentAyah.Items[3].Label = "میزان";
             // The gallery's own label copies its selected item again after the items have been
