@@ -261,7 +261,7 @@ namespace Tests
                 word.Click("btnHelp");
                 help = (System.Diagnostics.Process)typeof(QuranRibbon).GetField("_helpProcess", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(word.Ribbon);
                 Assert.EndsWith("Help.exe", help.StartInfo.FileName);
-                Assert.Equal(System.IO.Path.GetDirectoryName(Registery.DatabBasePatch), System.IO.Path.GetDirectoryName(help.StartInfo.FileName));
+                Assert.Equal(System.IO.Path.GetDirectoryName(Registery.DatabasePath), System.IO.Path.GetDirectoryName(help.StartInfo.FileName));
                 Assert.Equal("@0@English", help.StartInfo.Arguments);
                 Assert.False(help.HasExited);
             }

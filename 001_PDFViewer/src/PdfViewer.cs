@@ -834,7 +834,7 @@ public partial class PdfViewer : UserControl
             picBox.SizeMode = PictureBoxSizeMode.StretchImage;
             picBox.Tag = num5;
             picBox.Visible = false;
-            picBox.Paint += Paint1;
+            picBox.Paint += picb_Paint;
             picBox.MouseEnter += pnlContainer_MouseEnter;
             picBox.MouseMove += picb_MouseMove;
             picBox.Cursor = Cursors.Hand;
@@ -935,7 +935,7 @@ public partial class PdfViewer : UserControl
         lastValue = vScrollBar1.Value;
     }
 
-    private void Paint1(object sender, PaintEventArgs e)
+    private void picb_Paint(object sender, PaintEventArgs e)
     {
         var picBox = sender as PicBox;
         // Only pages made visible get painted, so a page is rendered the first time it scrolls

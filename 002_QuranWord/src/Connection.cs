@@ -19,7 +19,7 @@ namespace QuranWord
             // path is fetched again on every call.
             if (dbAddress == "")
             {
-                dbAddress = Registery.DatabBasePatch;
+                dbAddress = Registery.DatabasePath;
             }
             return dbAddress;
         }

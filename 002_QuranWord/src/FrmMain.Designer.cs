@@ -43,7 +43,7 @@ namespace QuranWord
             this.txtNumber = new System.Windows.Forms.TextBox();
             this.lblsurahNameTitle = new System.Windows.Forms.Label();
             this.lblAyahNumberTitle = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnImportUrdu = new System.Windows.Forms.Button();
             this.txtSearchKey = new System.Windows.Forms.TextBox();
             this.rtbQuranText = new System.Windows.Forms.RichTextBox();
             this.EditorContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -213,16 +213,16 @@ namespace QuranWord
             this.lblAyahNumberTitle.TabIndex = 3;
             this.lblAyahNumberTitle.Text = "Ayah Number:";
             // 
-            // button1
+            // btnImportUrdu
             // 
-            this.button1.Location = new System.Drawing.Point(93, 239);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 29);
-            this.button1.TabIndex = 13;
-            this.button1.Text = "button1";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Visible = false;
-            this.button1.Click += new System.EventHandler(this.button1_Click_1);
+            this.btnImportUrdu.Location = new System.Drawing.Point(93, 239);
+            this.btnImportUrdu.Name = "btnImportUrdu";
+            this.btnImportUrdu.Size = new System.Drawing.Size(75, 29);
+            this.btnImportUrdu.TabIndex = 13;
+            this.btnImportUrdu.Text = "button1";
+            this.btnImportUrdu.UseVisualStyleBackColor = true;
+            this.btnImportUrdu.Visible = false;
+            this.btnImportUrdu.Click += new System.EventHandler(this.btnImportUrdu_Click);
             // 
             // txtSearchKey
             // 
@@ -338,7 +338,7 @@ namespace QuranWord
             this.btnInsertSelectedText.Text = "Insert Selection";
             this.btnInsertSelectedText.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnInsertSelectedText.UseVisualStyleBackColor = false;
-            this.btnInsertSelectedText.Click += new System.EventHandler(this.button1_Click);
+            this.btnInsertSelectedText.Click += new System.EventHandler(this.btnInsertSelectedText_Click);
             // 
             // btnSelectBackColor
             // 
@@ -633,7 +633,7 @@ namespace QuranWord
             // pnlSearchResult
             // 
             this.pnlSearchResult.BackColor = System.Drawing.Color.Silver;
-            this.pnlSearchResult.Controls.Add(this.button1);
+            this.pnlSearchResult.Controls.Add(this.btnImportUrdu);
             this.pnlSearchResult.Controls.Add(this.lstSearchHistory);
             this.pnlSearchResult.Controls.Add(this.lblClearText);
             this.pnlSearchResult.Controls.Add(this.dataGridView1);
@@ -996,6 +996,6 @@ namespace QuranWord
         private System.Windows.Forms.Label lblRed;
         private System.Windows.Forms.Label lblGreen;
         private System.Windows.Forms.Timer Timer_Entered;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnImportUrdu;
     }
 }

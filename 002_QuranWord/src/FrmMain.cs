@@ -1131,7 +1131,7 @@ namespace QuranWord
             lblClearText.Visible = txtSearchKey.Text != "";
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnInsertSelectedText_Click(object sender, EventArgs e)
         {
             if (rtbQuranText.SelectedText.Length > 0)
             {
@@ -1328,7 +1328,7 @@ namespace QuranWord
 
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void btnImportUrdu_Click(object sender, EventArgs e)
         {
             string text = File.ReadAllText(@"D:\quran_ur.txt");
             StringReader sr = new StringReader(text);

@@ -183,10 +183,9 @@ namespace QuranWord
         public static string GetAyatNumber(string number)
         {
             string RsNumberAyat = "";
-            string Aeaa = number;
-            for(int ai = 0; ai < Aeaa.Length; ai++){
-                    char chAeaa = Aeaa[ai];
-                    int AyatNumberDigit = Convert.ToInt32(chAeaa.ToString());
+            for(int i = 0; i < number.Length; i++){
+                    char digit = number[i];
+                    int AyatNumberDigit = Convert.ToInt32(digit.ToString());
                     int PersianNumber = (48 + AyatNumberDigit + 1584);
                     RsNumberAyat += Convert.ToChar(PersianNumber);
              }

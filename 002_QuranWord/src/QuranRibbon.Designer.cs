@@ -769,7 +769,7 @@ namespace QuranWord
             // 
             this.toggleButtonQuickConvert.Label = "Quick Convert";
             this.toggleButtonQuickConvert.Name = "toggleToolProjectBox";
-            this.toggleButtonQuickConvert.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.toggleButton1_Click);
+            this.toggleButtonQuickConvert.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.toggleButtonQuickConvert_Click);
             // 
             // QuranRibbon
             // 

@@ -1805,11 +1805,11 @@ namespace QuranWord
                 // handle, "@", then the language, e.g. "@1234@English".
                 if (_helpProcess == null || _helpProcess.HasExited)
                 {
-                    string add = Registery.DatabBasePatch.Replace("Quran.lst", "");
-                    add += "Help.exe";
+                    string helpPath = Registery.DatabasePath.Replace("Quran.lst", "");
+                    helpPath += "Help.exe";
                     _helpProcess = new Process();
                     string startParam = ("@" + Process.GetCurrentProcess().MainWindowHandle.ToString() + "@" + Language.CurrentLanguage.ToString());
-                    _helpProcess.StartInfo = new ProcessStartInfo(add, startParam);
+                    _helpProcess.StartInfo = new ProcessStartInfo(helpPath, startParam);
                     _helpProcess.Start();
                 }
 
@@ -1829,7 +1829,7 @@ namespace QuranWord
             }
         }
 
-        private void toggleButton1_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        private void toggleButtonQuickConvert_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
         {
             Registery.QuickConvert = toggleButtonQuickConvert.Checked;
         }

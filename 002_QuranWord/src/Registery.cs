@@ -1215,7 +1215,7 @@ namespace QuranWord
         /// Only reads the "DBPath" value; this class never writes it. A missing key or value gives
         /// an empty string.
         /// </summary>
-        public static string DatabBasePatch
+        public static string DatabasePath
         {
             get
             {
