@@ -423,12 +423,12 @@ public partial class PdfViewer : UserControl
         // 1200.
         if (currentWidth > orginalWidth)
         {
-            var num = currentWidth / orginalWidth;
-            return (int)(orginalHeight * num);
+            var scale = currentWidth / orginalWidth;
+            return (int)(orginalHeight * scale);
         }
 
-        var num2 = orginalWidth / currentWidth;
-        return (int)(orginalHeight / num2);
+        var shrink = orginalWidth / currentWidth;
+        return (int)(orginalHeight / shrink);
     }
 
     /// <summary>
@@ -438,12 +438,12 @@ public partial class PdfViewer : UserControl
     {
         if (currentHeight > orginalHeight)
         {
-            var num = currentHeight / orginalHeight;
-            return (int)(orginalWidth * num);
+            var scale = currentHeight / orginalHeight;
+            return (int)(orginalWidth * scale);
         }
 
-        var num2 = orginalHeight / currentHeight;
-        return (int)(orginalWidth / num2);
+        var shrink = orginalHeight / currentHeight;
+        return (int)(orginalWidth / shrink);
     }
 
     /// <summary>
@@ -504,14 +504,14 @@ public partial class PdfViewer : UserControl
     /// </summary>
     private void btnFitToPage_Click(object sender, EventArgs e)
     {
-        float num = 1f;
+        float scale = 1f;
         if (picHeader.VirtualWidth != pnlContainer.Width - 2)
         {
             // This uses the same tenths scale as the initial fit, rounded to a track bar step. For
             // example, a 892 px panel and a 1020 px page give 8.73, so the track bar is set to 9.
-            num = (pnlContainer.Width - 2) * 10.0f / realWidth;
-            trackBar1.Value = Convert.ToInt32(num);
-            num /= 10f;
+            scale = (pnlContainer.Width - 2) * 10.0f / realWidth;
+            trackBar1.Value = Convert.ToInt32(scale);
+            scale /= 10f;
             trackBar1_Scroll(null, null);
         }
     }
@@ -521,12 +521,12 @@ public partial class PdfViewer : UserControl
     /// </summary>
     private void btnFitShowFullPage_Click(object sender, EventArgs e)
     {
-        float num = 1f;
+        float scale = 1f;
         if (picHeader.VirtualHeight != pnlContainer.Height - 2)
         {
-            num = (pnlContainer.Height - 2) * 10.0f / realHeight;
-            trackBar1.Value = Convert.ToInt32(num);
-            num /= 10f;
+            scale = (pnlContainer.Height - 2) * 10.0f / realHeight;
+            trackBar1.Value = Convert.ToInt32(scale);
+            scale /= 10f;
             trackBar1_Scroll(null, null);
         }
     }
@@ -741,11 +741,10 @@ public partial class PdfViewer : UserControl
     /// <returns>دایر کتوری فایل ها</returns>
     public static string GetBookFilesDirectoryAddress()
     {
-        string text = Application.StartupPath;
+        string path = Application.StartupPath;
         // This adds a backslash only when StartupPath lacks one, then appends Books\.
-        text += ((text.Substring(text.Length - 1) == "\\") ? "" : "\\");
-        string text2 = text + "Books\\";
-        return text2;
+        path += ((path.Substring(path.Length - 1) == "\\") ? "" : "\\");
+        return path + "Books\\";
     }
 
     private void btnNote_Click(object sender, EventArgs e)
@@ -802,37 +801,37 @@ public partial class PdfViewer : UserControl
     public void InitialShowPage()
     {
         lblPageCount.Text = " /   " + _pdfDoc.PageCount;
-        int num = 10;
+        int top = 10;
         lstPic = new List<PictureBox>();
         currentPageImage = RenderPage(_pdfDoc, CurrentPageNumber - 1);
         realWidth = currentPageImage.Width;
         realHeight = currentPageImage.Height;
-        int num2;
-        int num3;
-        float num4 = 1f;
+        int pageHeight;
+        int pageWidth;
+        float scale = 1f;
         if (realWidth > pnlContainer.Width - 2)
         {
-            num4 = (pnlContainer.Width - 2) * 10.0f / realWidth;
-            trackBar1.Value = Convert.ToInt32(num4);
-            num4 /= 10f;
+            scale = (pnlContainer.Width - 2) * 10.0f / realWidth;
+            trackBar1.Value = Convert.ToInt32(scale);
+            scale /= 10f;
         }
 
-        num3 = Convert.ToInt32(realWidth * num4);
-        num2 = Convert.ToInt32(realHeight * num4);
-        lblZoom.Text = Convert.ToInt32(num4 * 100f) + " % ";
-        int num5 = 0;
+        pageWidth = Convert.ToInt32(realWidth * scale);
+        pageHeight = Convert.ToInt32(realHeight * scale);
+        lblZoom.Text = Convert.ToInt32(scale * 100f) + " % ";
+        int pageIndex = 0;
         // Boxes are stacked from y = 10 with 10 px gaps and linked through NextPic. picHeader is
         // the head that every scroll moves.
-        while (num5 < _pdfDoc.PageCount)
+        while (pageIndex < _pdfDoc.PageCount)
         {
             var picBox = new PicBox();
-            picBox.VirtualWidth = num3;
-            picBox.VirtualHeight = num2;
-            picBox.VirtualTop = num;
-            picBox.Location = new System.Drawing.Point((pnlContainer.Width - picBox.Width) / 2, num);
+            picBox.VirtualWidth = pageWidth;
+            picBox.VirtualHeight = pageHeight;
+            picBox.VirtualTop = top;
+            picBox.Location = new System.Drawing.Point((pnlContainer.Width - picBox.Width) / 2, top);
             picBox.BackColor = System.Drawing.Color.White;
             picBox.SizeMode = PictureBoxSizeMode.StretchImage;
-            picBox.Tag = num5;
+            picBox.Tag = pageIndex;
             picBox.Visible = false;
             picBox.Paint += picb_Paint;
             picBox.MouseEnter += pnlContainer_MouseEnter;
@@ -842,8 +841,8 @@ public partial class PdfViewer : UserControl
             picBox.MouseDown += picb_MouseDown;
             picBox.MouseUp += picb_MouseUp;
             pnlContainer.Controls.Add(picBox);
-            num += picBox.Height + 10;
-            if (num5 == 0)
+            top += picBox.Height + 10;
+            if (pageIndex == 0)
             {
                 picHeader = picBox;
                 lastPicBox = picBox;
@@ -854,12 +853,12 @@ public partial class PdfViewer : UserControl
                 lastPicBox = picBox;
             }
 
-            num5++;
+            pageIndex++;
         }
 
         // The scroll range adds half a page past the last box, so the last page can scroll fully
         // into view.
-        vScrollBar1.Maximum = num + (int)realHeight / 2;
+        vScrollBar1.Maximum = top + (int)realHeight / 2;
         vScrollBar1.LargeChange = (int)realHeight;
     }
 
@@ -883,16 +882,15 @@ public partial class PdfViewer : UserControl
         {
             // The drag distance is the mouse-down Y minus the current Y, so dragging upward moves
             // toward later pages. DoEvents repaints the pages during the drag.
-            int num = mouseDownTimePosition - e.Location.Y;
-            int num2 = num;
-            int num3 = num2 + vScrollBar1.Value;
-            if (num3 <= vScrollBar1.Minimum)
+            int distance = mouseDownTimePosition - e.Location.Y;
+            int newValue = distance + vScrollBar1.Value;
+            if (newValue <= vScrollBar1.Minimum)
             {
                 var ev = new ScrollEventArgs(ScrollEventType.SmallIncrement, vScrollBar1.Value, vScrollBar1.Minimum);
                 vScrollBar1_Scroll(null, ev);
                 vScrollBar1.Value = vScrollBar1.Minimum;
             }
-            else if (num3 >= vScrollBar1.Maximum)
+            else if (newValue >= vScrollBar1.Maximum)
             {
                 var ev = new ScrollEventArgs(ScrollEventType.SmallIncrement, vScrollBar1.Value, vScrollBar1.Maximum);
                 vScrollBar1_Scroll(null, ev);
@@ -900,9 +898,9 @@ public partial class PdfViewer : UserControl
             }
             else
             {
-                var ev = new ScrollEventArgs(ScrollEventType.SmallIncrement, vScrollBar1.Value, vScrollBar1.Value + num2);
+                var ev = new ScrollEventArgs(ScrollEventType.SmallIncrement, vScrollBar1.Value, vScrollBar1.Value + distance);
                 vScrollBar1_Scroll(null, ev);
-                vScrollBar1.Value += num2;
+                vScrollBar1.Value += distance;
             }
 
             Application.DoEvents();
@@ -929,9 +927,9 @@ public partial class PdfViewer : UserControl
 
         // Moving the chain head by minus the target's VirtualTop puts the target page's top at 0.
         // The scroll value is set to pageNumber × (page height + 10) to match.
-        int num = Convert.ToInt32(0 - picBox.VirtualTop);
+        int shift = Convert.ToInt32(0 - picBox.VirtualTop);
         vScrollBar1.Value = Convert.ToInt32(pageNumber * (picHeader.VirtualHeight + 10));
-        picHeader.VirtualTop += num;
+        picHeader.VirtualTop += shift;
         lastValue = vScrollBar1.Value;
     }
 
@@ -1057,15 +1055,13 @@ public partial class PdfViewer : UserControl
     /// </summary>
     private void trackBar1_Scroll(object sender, EventArgs e)
     {
-        float num = 10f / trackBar1.Value;
-        lblZoom.Text = Convert.ToInt32(100f / num) + " % ";
+        float shrink = 10f / trackBar1.Value;
+        lblZoom.Text = Convert.ToInt32(100f / shrink) + " % ";
         if (picHeader != null)
         {
             disableLocationChange = true;
-            picHeader.VirtualWidth = Convert.ToInt16(realWidth / num);
-            picHeader.VirtualHeight = Convert.ToInt16(realHeight / num);
-            int maximum = vScrollBar1.Maximum;
-            int value = vScrollBar1.Value;
+            picHeader.VirtualWidth = Convert.ToInt16(realWidth / shrink);
+            picHeader.VirtualHeight = Convert.ToInt16(realHeight / shrink);
             // After a resize, the range is recalculated and the view jumps back to the current
             // page so the reader keeps their place.
             vScrollBar1.Maximum = Convert.ToInt32(_pdfDoc.PageCount * (picHeader.VirtualHeight + 10));

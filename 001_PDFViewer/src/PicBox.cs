@@ -40,7 +40,7 @@ namespace PDFViewer
                 // Long positions are clamped to the 16-bit range before reaching the control; the
                 // virtual value keeps the full position.
                 if (_virtualTop <= short.MaxValue && _virtualTop >= short.MinValue)
-                    this.Top = (int)Convert.ToInt16(_virtualTop);
+                    this.Top = Convert.ToInt16(_virtualTop);
                 else if (_virtualTop >= short.MaxValue)
                     this.Top = short.MaxValue;
                 else if (_virtualTop <= short.MinValue)
@@ -65,7 +65,7 @@ namespace PDFViewer
             {
                 _virtualTop = value;
                 if (_virtualTop <= short.MaxValue && _virtualTop >= short.MinValue)
-                    this.Top = (int)Convert.ToInt16(_virtualTop);
+                    this.Top = Convert.ToInt16(_virtualTop);
                 else if (_virtualTop >= short.MaxValue)
                     this.Top = short.MaxValue;
                 else if (_virtualTop <= short.MinValue)
@@ -84,7 +84,7 @@ namespace PDFViewer
                 _leftChange = _vitualLeft - value;
                 _vitualLeft = value;
                 if (_vitualLeft <= short.MaxValue && _vitualLeft >= short.MinValue)
-                    this.Left = (int)Convert.ToInt16(_vitualLeft);
+                    this.Left = Convert.ToInt16(_vitualLeft);
                 else if (_vitualLeft >= short.MaxValue)
                     this.Left = short.MaxValue;
                 else if (_vitualLeft <= short.MinValue)
@@ -108,7 +108,7 @@ namespace PDFViewer
                 _widthChange = _vitualWidth - value;
                 _vitualWidth = value;
                 if (_vitualWidth <= short.MaxValue && _vitualWidth >= short.MinValue)
-                    this.Width = (int)Convert.ToInt16(_vitualWidth);
+                    this.Width = Convert.ToInt16(_vitualWidth);
                 else if (_vitualWidth >= short.MaxValue)
                     this.Width = short.MaxValue;
                 else if (_vitualWidth <= short.MinValue)
@@ -137,7 +137,7 @@ namespace PDFViewer
                 _HeightChange = _vitualHeight - value;
                 _vitualHeight = value;
                 if (_vitualHeight <= short.MaxValue && _vitualHeight >= short.MinValue)
-                    this.Height = (int)Convert.ToInt16(_vitualHeight);
+                    this.Height = Convert.ToInt16(_vitualHeight);
                 else if (_vitualHeight >= short.MaxValue)
                     this.Height = short.MaxValue;
                 else if (_vitualHeight <= short.MinValue)
