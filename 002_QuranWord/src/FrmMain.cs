@@ -289,10 +289,6 @@ namespace QuranWord
                     string NewLineAdder = chkSeperateByNewLine.Checked ? Environment.NewLine : "";
                     _currentSurahAyahs = Quran.GetAyat(insAyats);
                     _ayatsBound = new List<AyatBound>();
-                    RichTextBox rtb = new RichTextBox();
-                    rtb.Font = rtbQuranText.Font;
-                    rtb.RightToLeft = RightToLeft.Yes;
-                    rtb.BackColor = rtbQuranText.BackColor;
                     SurahText = SURAH_LIST[insAyats.SurahNumber - 1].UthmanTahaName;
                     // The header is the title, then the basmala on its own line for every surah
                     // except 1. With new lines on, each ayah starts on a new line. With new lines
@@ -1307,7 +1303,6 @@ namespace QuranWord
                 // matches the first surah.
                 foreach (Surah item in QuranRibbon.surahsList)
                 {
-                    string ss2 = Tools.Get_No_MatchCaseText(item.ArabicName).ToLower();
                     if (Tools.Get_No_MatchCaseText(item.ArabicName).ToLower().IndexOf(ss) >= 0)
                     {
                         cmbSurah.SelectedIndex = index;
@@ -1341,7 +1336,6 @@ namespace QuranWord
                 {
                     cmd.Connection = conn;
                     int x = 1;
-                    List<string> words = new List<string>();
                     while (x <= 6236)
                     {
                         string ayah = sr.ReadLine();

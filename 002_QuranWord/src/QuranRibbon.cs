@@ -329,7 +329,6 @@ namespace QuranWord
         {
             try
             {
-                Microsoft.Office.Interop.Word.UndoRecord undoRecord = null; ;
                 InsertAyat ins = new InsertAyat();
                 // The item index is 0-based and the surah number 1-based.
                 ins.SurahNumber = GetSurahsComboBoxSelectedIndex() + 1;
@@ -397,8 +396,7 @@ namespace QuranWord
                 range.Start = range.End - deleteLength;
                 range.End = range.Start + deleteLength;
                 range.Text = "";
-                InsertAyat ins = insertAyat;
-                List<Ayat> ayatsList = Quran.GetAyat(ins);
+                List<Ayat> ayatsList = Quran.GetAyat(insertAyat);
 
                 InsertAyatsAndTranslate(ayatsList, insertAyat.SurahNumber);
 
@@ -406,15 +404,15 @@ namespace QuranWord
                 // index is SurahNumber - 1, and the ayah lists are rebuilt.
                 // comboBoxAyat_TextChanged is called directly so the 'To' list starts at the new
                 // first ayah before its text is set.
-                comboBoxSurah.Text = comboBoxSurah.Items[ins.SurahNumber - 1].Label;
+                comboBoxSurah.Text = comboBoxSurah.Items[insertAyat.SurahNumber - 1].Label;
                 SetSurahBound();
                 
-                comboBoxFirstAyatNumber.Text = ins.FirstAyatNumber.ToString();
+                comboBoxFirstAyatNumber.Text = insertAyat.FirstAyatNumber.ToString();
                 comboBoxAyat_TextChanged(null,null);
-                if (ins.FirstAyatNumber != ins.LastAyatNumber)
-                    comboBoxLastAyatNumber.Text = ins.LastAyatNumber - 1 > comboBoxFirstAyatNumber.Items.Count ? comboBoxFirstAyatNumber.Items.Count.ToString() : ins.LastAyatNumber.ToString();
+                if (insertAyat.FirstAyatNumber != insertAyat.LastAyatNumber)
+                    comboBoxLastAyatNumber.Text = insertAyat.LastAyatNumber - 1 > comboBoxFirstAyatNumber.Items.Count ? comboBoxFirstAyatNumber.Items.Count.ToString() : insertAyat.LastAyatNumber.ToString();
                 else
-                    comboBoxLastAyatNumber.Text = ins.FirstAyatNumber.ToString();
+                    comboBoxLastAyatNumber.Text = insertAyat.FirstAyatNumber.ToString();
 
             }
             catch
@@ -1015,9 +1013,9 @@ namespace QuranWord
             
             string trueAyatNumber = "";
             if (isByHand)
-                trueAyatNumber = Quran.GetAyatNumber(ayatNumber.ToString());
+                trueAyatNumber = Quran.GetAyatNumber(ayatNumber);
             else
-                trueAyatNumber = Quran.GetAyatNumber(ayatNumber.ToString());
+                trueAyatNumber = Quran.GetAyatNumber(ayatNumber);
 
                
             if (LocalRegistery.UseAyahStyleForAyahNumber)
@@ -1135,31 +1133,25 @@ namespace QuranWord
         
         private void InsertSpace()
         {
-            Microsoft.Office.Interop.Word.Range range = Globals.ThisAddIn.Application.Selection.Range;
-            string str = " ";
             // Typed in the ayah font and size so the gap matches the ayah text around it.
             Globals.ThisAddIn.Application.Selection.ParagraphFormat.Alignment = GetAlighnment(galleryAlignmentAyah);
             Globals.ThisAddIn.Application.Selection.Font.NameBi = LocalRegistery.AyahFontName;
             Globals.ThisAddIn.Application.Selection.Font.SizeBi = float.Parse(LocalRegistery.AyahFontSize);
-            Globals.ThisAddIn.Application.Selection.TypeText(str);
+            Globals.ThisAddIn.Application.Selection.TypeText(" ");
         }
 
         private void InsertNewLine()
         {
-            Microsoft.Office.Interop.Word.Range range = Globals.ThisAddIn.Application.Selection.Range;
-            string str = Environment.NewLine;
             // The break is typed with the ayah font, size and alignment, so the new paragraph
             // starts with ayah settings.
             Globals.ThisAddIn.Application.Selection.Font.NameBi = LocalRegistery.AyahFontName;
             Globals.ThisAddIn.Application.Selection.Font.SizeBi = float.Parse(LocalRegistery.AyahFontSize);
             Globals.ThisAddIn.Application.Selection.ParagraphFormat.Alignment = GetAlighnment(galleryAlignmentAyah);
-            Globals.ThisAddIn.Application.Selection.TypeText(str);
+            Globals.ThisAddIn.Application.Selection.TypeText(Environment.NewLine);
         }
 
         private void InsertParenthesis(ParenthesisAndQuataTypes type)
         {
-
-            Microsoft.Office.Interop.Word.Range range = Globals.ThisAddIn.Application.Selection.Range;
             // Start and End use two fixed character codes. The font name is fixed here, while
             // size, weight and colours follow the ayah settings.
             int code = type == ParenthesisAndQuataTypes.Start ? 64831 : 64830;
@@ -1635,7 +1627,6 @@ namespace QuranWord
                 foreach (Surah surah in surahsList)
                 {
 
-                    string str = Tools.Get_No_MatchCaseText(surah.ArabicName).ToLower();
                     if (Tools.Get_No_MatchCaseText(surah.ArabicName).ToLower().IndexOf(selectedSurah) >= 0)
                     {
                         SetSurahListInterface("arabic");
@@ -1722,7 +1713,7 @@ namespace QuranWord
             {
                 // The parse only validates. The text is stored as typed, and invalid text is
                 // replaced by the stored size.
-                float f = float.Parse(box.Text.Trim());
+                float.Parse(box.Text.Trim());
                 Registery.AyahFontSize = comboBoxAyatSize.Text;
                 LocalRegistery.Sync();
             }
@@ -1738,7 +1729,7 @@ namespace QuranWord
             Microsoft.Office.Tools.Ribbon.RibbonComboBox box = sender as Microsoft.Office.Tools.Ribbon.RibbonComboBox;
             try
             {
-                float f = float.Parse(box.Text.Trim());
+                float.Parse(box.Text.Trim());
                 Registery.TransFontSize = comboBoxTranslateSize.Text;
                 LocalRegistery.Sync();
             }
