@@ -353,7 +353,7 @@ public partial class PdfViewer : UserControl
     {
         // This lets through the top-row digit keys, the keypad digits, Back, Home and End. Every
         // other key except Escape is suppressed, including Enter once it has been handled.
-        if (e.KeyValue > 47 && e.KeyValue < 58)
+        if (e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9)
         {
             return;
         }
