@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The add-in's jobs, through ThisAddIn and the ribbon as the Word host joins them.</summary>
+    /// <summary>What the add-in does, through ThisAddIn and the ribbon as the Word host joins them.</summary>
     public class AddInTests
     {
         [Fact]

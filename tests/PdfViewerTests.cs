@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The PDF viewer's jobs, through the Help program that hosts it, on its Help.pdf.</summary>
+    /// <summary>What the PDF viewer does, through the Help program that hosts it, on its Help.pdf.</summary>
     public class PdfViewerTests : IDisposable
     {
         private readonly List<Form> _forms = new List<Form>();

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The rules the ribbon's jobs rest on: codes, surah names, the surah and ayah boxes, the insert options.</summary>
+    /// <summary>The rules the ribbon's insertions rest on: codes, surah names, the surah and ayah boxes, the insert options.</summary>
     public class RibbonRulesTests
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;

@@ -194,7 +194,7 @@ namespace QuranWord
         }
        
 
-        //достать все аяты
+        // Reads every ayah of the Quran, in reading order.
         public static List<Ayat> GetAllQuranAyats()
         {
             DataSet ds = new DataSet();
