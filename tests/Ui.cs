@@ -23,11 +23,11 @@ namespace Tests
             return target.GetType().GetMethod(name, All).Invoke(target, args);
         }
 
-        /// <summary>Pumps messages until the condition holds or five seconds pass.</summary>
+        /// <summary>Pumps messages until the condition holds or twenty seconds pass (a long surah takes seconds to enter under Mono).</summary>
         public static bool Pump(Func<bool> done)
         {
             var watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < 5000)
+            while (watch.ElapsedMilliseconds < 20000)
             {
                 Application.DoEvents();
                 if (done())
