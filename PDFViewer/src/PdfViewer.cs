@@ -268,11 +268,11 @@ public partial class PdfViewer : UserControl
     /// </summary>
     private void LoadPdfBookMarks()
     {
-        TreeNode[] bookOutOutLine = GetBookOutOutLine(_pdfDoc);
+        TreeNode[] bookOutLine = GetBookOutLine(_pdfDoc);
         // A document with no outline hides the contents tree and disables its toggle.
-        if (bookOutOutLine.Length != 0)
+        if (bookOutLine.Length != 0)
         {
-            tvBookmarks.Nodes.AddRange(bookOutOutLine);
+            tvBookmarks.Nodes.AddRange(bookOutLine);
             tvBookmarks.ExpandAll();
         }
         else
@@ -289,7 +289,7 @@ public partial class PdfViewer : UserControl
     /// </summary>
     /// <param name="_pdfDoc">محل خواندن </param>
     /// <returns></returns>
-    private TreeNode[] GetBookOutOutLine(PDFWrapper _pdfDoc)
+    private TreeNode[] GetBookOutLine(PDFWrapper _pdfDoc)
     {
         List<OutlineItem> outline = _pdfDoc.Outline;
         var list = new List<TreeNode>();
@@ -471,7 +471,6 @@ public partial class PdfViewer : UserControl
         // supplies a window handle for the library's RenderPage call. Any failure returns null.
         try
         {
-            int pageCount = _pdfDoc.PageCount;
             doc.CurrentPage = page + 1;
             doc.CurrentX = 0;
             doc.CurrentY = 0;
@@ -511,7 +510,6 @@ public partial class PdfViewer : UserControl
             // example, a 892 px panel and a 1020 px page give 8.73, so the track bar is set to 9.
             scale = (pnlContainer.Width - 2) * 10.0f / realWidth;
             trackBar1.Value = Convert.ToInt32(scale);
-            scale /= 10f;
             trackBar1_Scroll(null, null);
         }
     }
@@ -526,7 +524,6 @@ public partial class PdfViewer : UserControl
         {
             scale = (pnlContainer.Height - 2) * 10.0f / realHeight;
             trackBar1.Value = Convert.ToInt32(scale);
-            scale /= 10f;
             trackBar1_Scroll(null, null);
         }
     }

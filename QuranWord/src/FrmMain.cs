@@ -196,8 +196,8 @@ namespace QuranWord
         #region LoadSurah#
         private void LoadSurahs()
         {
-            bool DopDown = cmbSurah.DroppedDown;
-            int SelectedIndex = cmbSurah.SelectedIndex;
+            bool droppedDown = cmbSurah.DroppedDown;
+            int selectedIndex = cmbSurah.SelectedIndex;
             cmbSurah.DroppedDown = false;
             cmbSurah.Items.Clear();
             Application.DoEvents();
@@ -225,8 +225,8 @@ namespace QuranWord
             // The dropdown state and selected index are restored after the rebuild. Restoring the
             // index raises SelectedIndexChanged, but ShowSurah ignores it because the surah number
             // is unchanged.
-            cmbSurah.DroppedDown = DopDown;
-            if (SelectedIndex != -1) cmbSurah.SelectedIndex = SelectedIndex;
+            cmbSurah.DroppedDown = droppedDown;
+            if (selectedIndex != -1) cmbSurah.SelectedIndex = selectedIndex;
         }
         private void timerCheckChangeLanguage_Tick(object sender, EventArgs e)
         {
@@ -366,9 +366,9 @@ namespace QuranWord
                     // and are swallowed, and the box is cleared either way.
                     if (input.IndexOf("-") != -1)
                     {
-                        string[] ne = input.Split('-');
-                        from_ = ne[0];
-                        to = ne[1];
+                        string[] parts = input.Split('-');
+                        from_ = parts[0];
+                        to = parts[1];
                         ShowAndScrollAyat(int.Parse(from_), int.Parse(to));
                     }
                     else
@@ -1295,7 +1295,7 @@ namespace QuranWord
         {
             if (e.KeyCode == Keys.Return)
             {
-                string ss = Tools.Get_No_MatchCaseText(cmbSurah.Text.Trim()).ToLower();
+                string typedText = Tools.Get_No_MatchCaseText(cmbSurah.Text.Trim()).ToLower();
                 int index = 0;
                 // The index counts positions in QuranRibbon.surahsList. It selects the right combo
                 // entry only while that list is in the same order as SURAH_LIST. The first surah
@@ -1303,12 +1303,12 @@ namespace QuranWord
                 // matches the first surah.
                 foreach (Surah item in QuranRibbon.surahsList)
                 {
-                    if (Tools.Get_No_MatchCaseText(item.ArabicName).ToLower().IndexOf(ss) >= 0)
+                    if (Tools.Get_No_MatchCaseText(item.ArabicName).ToLower().IndexOf(typedText) >= 0)
                     {
                         cmbSurah.SelectedIndex = index;
                         break;
                     }
-                    else if (Tools.Get_No_MatchCaseText(item.EnglishName).ToLower().IndexOf(ss) >= 0)
+                    else if (Tools.Get_No_MatchCaseText(item.EnglishName).ToLower().IndexOf(typedText) >= 0)
                     {
                         cmbSurah.SelectedIndex = index;
                         break;

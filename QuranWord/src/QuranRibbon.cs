@@ -1051,9 +1051,6 @@ namespace QuranWord
         
         private void InsertTranslate(Ayat ayat)
         {
-            // The position set for this insertion, so the AfterAllAyats forced when ayahs are off
-            // reaches it too.
-            string translatePosition = this.translatePosition;
             string translate = "";
             switch (translateLanguage)
             {
