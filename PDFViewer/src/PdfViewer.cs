@@ -503,12 +503,11 @@ public partial class PdfViewer : UserControl
     /// </summary>
     private void btnFitToPage_Click(object sender, EventArgs e)
     {
-        float scale = 1f;
         if (picHeader.VirtualWidth != pnlContainer.Width - 2)
         {
             // This uses the same tenths scale as the initial fit, rounded to a track bar step. For
             // example, a 892 px panel and a 1020 px page give 8.73, so the track bar is set to 9.
-            scale = (pnlContainer.Width - 2) * 10.0f / realWidth;
+            float scale = (pnlContainer.Width - 2) * 10.0f / realWidth;
             trackBar1.Value = Convert.ToInt32(scale);
             trackBar1_Scroll(null, null);
         }
@@ -519,10 +518,9 @@ public partial class PdfViewer : UserControl
     /// </summary>
     private void btnFitShowFullPage_Click(object sender, EventArgs e)
     {
-        float scale = 1f;
         if (picHeader.VirtualHeight != pnlContainer.Height - 2)
         {
-            scale = (pnlContainer.Height - 2) * 10.0f / realHeight;
+            float scale = (pnlContainer.Height - 2) * 10.0f / realHeight;
             trackBar1.Value = Convert.ToInt32(scale);
             trackBar1_Scroll(null, null);
         }
