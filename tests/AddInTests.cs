@@ -147,6 +147,15 @@ namespace Tests
                 Assert.True(Ui.Pump(() => text.Text.Contains(Db.Ayah(1, 7))));
 
                 var number = WordSession.Find<TextBox>(quran, "txtNumber");
+                // A reversed range selects what lies between its ayahs; entering the text selects it again,
+                // and the window takes jumps again once its entering timer has ticked.
+                number.Text = "3-1";
+                WordSession.Press(number, Keys.Return);
+                Assert.Equal(Db.Ayah(1, 2) + "٢ ", text.SelectedText);
+                Ui.Call(text, "OnEnter", System.EventArgs.Empty);
+                Assert.Equal(Db.Ayah(1, 2) + "٢ ", text.SelectedText);
+                Assert.True(Ui.Pump(() => !Ui.Get<bool>(quran, "EnteredFlag")));
+
                 number.Text = "2-3";
                 WordSession.Press(number, Keys.Return);
                 Assert.Equal(Db.Ayah(1, 2) + "٢ " + Db.Ayah(1, 3) + "٣ ", text.SelectedText);

@@ -392,7 +392,9 @@ namespace QuranWord
             rtbQuranText.SelectionBackColor = rtbQuranText.BackColor;
             startSelection = GetStartIndexOfAyahsBound(fromAyah, true);
             endSelection = GetStartIndexOfAyahsBound(toAyah, false);
-            selectionLenght = endSelection - startSelection;
+            // A reversed range ("3-1") selects the text between its ayahs from the lower end, as .NET's Select does.
+            selectionLenght = Math.Abs(endSelection - startSelection);
+            startSelection = Math.Min(startSelection, endSelection);
             // The caret is moved with an empty selection first and messages are pumped, so the
             // scroll finishes before the range is selected and coloured.
             rtbQuranText.Select(startSelection, 0);
